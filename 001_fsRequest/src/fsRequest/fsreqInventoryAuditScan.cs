@@ -1,0 +1,29 @@
+using System;
+
+namespace fsRequest
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fabsuite.com/xml/fabsuite-xml-request-v0108.xsd")]
+    public class fsreqInventoryAuditScan : fsreqCommand
+    {
+        private string _auditSerialNumber;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string AuditSerialNumber
+        {
+            get
+            {
+                return this._auditSerialNumber;
+            }
+            set
+            {
+                this._auditSerialNumber = value;
+            }
+        }
+    }
+}

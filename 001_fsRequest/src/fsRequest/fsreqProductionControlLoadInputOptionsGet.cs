@@ -1,0 +1,38 @@
+namespace fsRequest {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fabsuite.com/xml/fabsuite-xml-request-v0108.xsd")]
+    public partial class fsreqProductionControlLoadInputOptionsGet : fsreqCommand {
+        
+        private string _productionControlID;
+        
+        private string _productionControlLoadID;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string ProductionControlID {
+            get {
+                return this._productionControlID;
+            }
+            set {
+                this._productionControlID = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string ProductionControlLoadID {
+            get {
+                return this._productionControlLoadID;
+            }
+            set {
+                this._productionControlLoadID = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace fsRequest {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fabsuite.com/xml/fabsuite-xml-request-v0108.xsd")]
+    public partial class fsreqProductionControlLoadShip : fsreqCommand {
+        
+        private string _productionControlLoadID;
+        
+        private System.DateTime _shippedDate;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string ProductionControlLoadID {
+            get {
+                return this._productionControlLoadID;
+            }
+            set {
+                this._productionControlLoadID = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime ShippedDate {
+            get {
+                return this._shippedDate;
+            }
+            set {
+                this._shippedDate = value;
+            }
+        }
+    }
+}
