@@ -116,6 +116,11 @@ namespace DormeNex.SDS2.Exceptions
 
     public class PythonException : ApplicationException
     {
+        public PythonException(string message)
+            : base(message)
+        {
+        }
+
         /// <summary>
         /// The pythonExceptionT argument is stored as the type and pythonExceptionO as the
         /// instance; swapping them at a call site compiles without error because both are object.

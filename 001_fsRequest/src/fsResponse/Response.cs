@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using FabSuiteAPI;
 
 namespace fsResponse
 {

@@ -25,6 +25,7 @@ namespace TalbeVia.Coms
         [JsonPropertyName("ShippingRoute")]
         public String ShippingRoute { get; set; }
 
+        [JsonConstructor]
         private LoadableGroup()
         {
             this.Piecemark = "";

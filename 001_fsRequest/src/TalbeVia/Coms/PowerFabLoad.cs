@@ -27,6 +27,7 @@ namespace TalbeVia.Coms
         [JsonPropertyName("PlannedShipDate")]
         public String PlannedShipDate { get; set; }
 
+        [JsonConstructor]
         private PowerFabLoad()
         {
             this.Name = "";
