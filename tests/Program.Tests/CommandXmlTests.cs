@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
+    [Collection("Command")]
     public class CommandXmlTests
     {
         private class RecordingAPI : IFabSuiteAPI
