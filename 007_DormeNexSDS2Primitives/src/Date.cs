@@ -17,7 +17,7 @@ public sealed class Date {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public Date(uint days) : this(PrimitivesPINVOKE.new_Date(days), true) {
+  public Date(uint days_since_sds2_epoch) : this(PrimitivesPINVOKE.new_Date(days_since_sds2_epoch), true) {
     if (PrimitivesPINVOKE.SWIGPendingException.Pending) throw PrimitivesPINVOKE.SWIGPendingException.Retrieve();
   }
 

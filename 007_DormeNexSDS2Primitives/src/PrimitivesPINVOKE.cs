@@ -234,7 +234,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_BoolQ__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_BoolQ__SWIG_2")]
-  public static extern IntPtr new_BoolQ__SWIG_2(bool jarg1, bool jarg2);
+  public static extern IntPtr new_BoolQ__SWIG_2(bool has_value, bool value);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_BoolQ")]
   public static extern void delete_BoolQ(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -258,7 +258,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_CharQ__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_CharQ__SWIG_2")]
-  public static extern IntPtr new_CharQ__SWIG_2(bool jarg1, char jarg2);
+  public static extern IntPtr new_CharQ__SWIG_2(bool has_value, char value);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_CharQ_has_value_set")]
   public static extern void CharQ_has_value_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -276,7 +276,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern void delete_CharQ(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Date")]
-  public static extern IntPtr new_Date(uint jarg1);
+  public static extern IntPtr new_Date(uint days_since_sds2_epoch);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_Date")]
   public static extern void delete_Date(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -291,7 +291,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_DoubleList__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_DoubleList__SWIG_2")]
-  public static extern IntPtr new_DoubleList__SWIG_2(int jarg1);
+  public static extern IntPtr new_DoubleList__SWIG_2(int capacity);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_DoubleList")]
   public static extern void delete_DoubleList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -369,7 +369,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_DoubleQ__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_DoubleQ__SWIG_2")]
-  public static extern IntPtr new_DoubleQ__SWIG_2(bool jarg1, double jarg2);
+  public static extern IntPtr new_DoubleQ__SWIG_2(bool has_value, double value);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_DoubleQ")]
   public static extern void delete_DoubleQ(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -387,7 +387,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern double DoubleQ_value_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Edge__SWIG_0")]
-  public static extern IntPtr new_Edge__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2, bool jarg3, uint jarg4, int jarg5, int jarg6, bool jarg7, bool jarg8);
+  public static extern IntPtr new_Edge__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool noShort, bool onRadius, uint vertexName, int edgeType, int radiusNumber, bool duplicate, bool fit);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_Edge")]
   public static extern void delete_Edge(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -462,7 +462,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_FloatQ__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_FloatQ__SWIG_2")]
-  public static extern IntPtr new_FloatQ__SWIG_2(bool jarg1, float jarg2);
+  public static extern IntPtr new_FloatQ__SWIG_2(bool has_value, float value);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_FloatQ_has_value_set")]
   public static extern void FloatQ_has_value_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -486,7 +486,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_IntQ__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_IntQ__SWIG_2")]
-  public static extern IntPtr new_IntQ__SWIG_2(bool jarg1, int jarg2);
+  public static extern IntPtr new_IntQ__SWIG_2(bool has_value, int value);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_IntQ")]
   public static extern void delete_IntQ(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -552,7 +552,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_Layout3DNode__SWIG_0();
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Layout3DNode__SWIG_1")]
-  public static extern IntPtr new_Layout3DNode__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2, uint jarg3, bool jarg4, double jarg5, int jarg6);
+  public static extern IntPtr new_Layout3DNode__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, uint name, uint face, bool isInteriorEdge, double radius, int segmentCount);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_Layout3DNode")]
   public static extern void delete_Layout3DNode(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -699,7 +699,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_Point2D__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Point2D__SWIG_3")]
-  public static extern IntPtr new_Point2D__SWIG_3(double jarg1, double jarg2);
+  public static extern IntPtr new_Point2D__SWIG_3(double x, double y);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_Point2D")]
   public static extern void delete_Point2D(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -729,7 +729,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_Point2DList__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Point2DList__SWIG_2")]
-  public static extern IntPtr new_Point2DList__SWIG_2(int jarg1);
+  public static extern IntPtr new_Point2DList__SWIG_2(int capacity);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_Point2DList")]
   public static extern void delete_Point2DList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -798,7 +798,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_Point3D__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Point3D__SWIG_3")]
-  public static extern IntPtr new_Point3D__SWIG_3(double jarg1, double jarg2, double jarg3);
+  public static extern IntPtr new_Point3D__SWIG_3(double x, double y, double z);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_Point3D")]
   public static extern void delete_Point3D(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -840,7 +840,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_PolygonList__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_PolygonList__SWIG_2")]
-  public static extern IntPtr new_PolygonList__SWIG_2(int jarg1);
+  public static extern IntPtr new_PolygonList__SWIG_2(int capacity);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_PolygonList")]
   public static extern void delete_PolygonList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -933,7 +933,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_UintQ__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_UintQ__SWIG_2")]
-  public static extern IntPtr new_UintQ__SWIG_2(bool jarg1, uint jarg2);
+  public static extern IntPtr new_UintQ__SWIG_2(bool has_value, uint value);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_UintQ")]
   public static extern void delete_UintQ(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1068,10 +1068,10 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_ByteArray__SWIG_0();
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_ByteArray__SWIG_1")]
-  public static extern IntPtr new_ByteArray__SWIG_1(IntPtr jarg1, uint jarg2, int jarg3);
+  public static extern IntPtr new_ByteArray__SWIG_1(IntPtr bytes, uint length, int deletemethod);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_ByteArray__SWIG_2")]
-  public static extern IntPtr new_ByteArray__SWIG_2(IntPtr jarg1, uint jarg2);
+  public static extern IntPtr new_ByteArray__SWIG_2(IntPtr bytes, uint length);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_ByteArray")]
   public static extern void delete_ByteArray(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1083,10 +1083,10 @@ internal partial class PrimitivesPINVOKE {
   public static extern uint ByteArray_GetLength(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Color__SWIG_0")]
-  public static extern IntPtr new_Color__SWIG_0(int jarg1, int jarg2, int jarg3, int jarg4);
+  public static extern IntPtr new_Color__SWIG_0(int red, int green, int blue, int alpha);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Color__SWIG_1")]
-  public static extern IntPtr new_Color__SWIG_1(string jarg1);
+  public static extern IntPtr new_Color__SWIG_1(string poundcolor);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Color__SWIG_2")]
   public static extern IntPtr new_Color__SWIG_2(int jarg1);
@@ -1104,31 +1104,31 @@ internal partial class PrimitivesPINVOKE {
   public static extern int Color_GetHashCode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_0")]
-  public static extern IntPtr new_Polygon__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4, bool jarg5, int jarg6, int jarg7, int jarg8, bool jarg9, bool jarg10);
+  public static extern IntPtr new_Polygon__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber, int neutralSurface, bool radiusSurface, int surfaceType, int intensity, int cutOperation, bool cutSurface, bool layout);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_1")]
-  public static extern IntPtr new_Polygon__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4, bool jarg5, int jarg6, int jarg7, int jarg8, bool jarg9);
+  public static extern IntPtr new_Polygon__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber, int neutralSurface, bool radiusSurface, int surfaceType, int intensity, int cutOperation, bool cutSurface);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_2")]
-  public static extern IntPtr new_Polygon__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4, bool jarg5, int jarg6, int jarg7, int jarg8);
+  public static extern IntPtr new_Polygon__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber, int neutralSurface, bool radiusSurface, int surfaceType, int intensity, int cutOperation);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_3")]
-  public static extern IntPtr new_Polygon__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4, bool jarg5, int jarg6, int jarg7);
+  public static extern IntPtr new_Polygon__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber, int neutralSurface, bool radiusSurface, int surfaceType, int intensity);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_4")]
-  public static extern IntPtr new_Polygon__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4, bool jarg5, int jarg6);
+  public static extern IntPtr new_Polygon__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber, int neutralSurface, bool radiusSurface, int surfaceType);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_5")]
-  public static extern IntPtr new_Polygon__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4, bool jarg5);
+  public static extern IntPtr new_Polygon__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber, int neutralSurface, bool radiusSurface);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_6")]
-  public static extern IntPtr new_Polygon__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3, int jarg4);
+  public static extern IntPtr new_Polygon__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber, int neutralSurface);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_7")]
-  public static extern IntPtr new_Polygon__SWIG_7(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3);
+  public static extern IntPtr new_Polygon__SWIG_7(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor, int faceNumber);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_8")]
-  public static extern IntPtr new_Polygon__SWIG_8(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  public static extern IntPtr new_Polygon__SWIG_8(global::System.Runtime.InteropServices.HandleRef jarg1, string hexcolor);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Polygon__SWIG_9")]
   public static extern IntPtr new_Polygon__SWIG_9(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1227,7 +1227,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_Surface__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Surface__SWIG_1")]
-  public static extern IntPtr new_Surface__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+  public static extern IntPtr new_Surface__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, bool updateGeometry);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Surface__SWIG_2")]
   public static extern IntPtr new_Surface__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1281,7 +1281,7 @@ internal partial class PrimitivesPINVOKE {
   public static extern IntPtr new_Vector3D__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Primitives_new_Vector3D__SWIG_3")]
-  public static extern IntPtr new_Vector3D__SWIG_3(double jarg1, double jarg2, double jarg3);
+  public static extern IntPtr new_Vector3D__SWIG_3(double x, double y, double z);
 
   [DllImport("sds2native", EntryPoint="CSharp_delete_Vector3D")]
   public static extern void delete_Vector3D(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -115,7 +115,7 @@ namespace FabServer
                 {
                     client = listener.AcceptTcpClient();
                 }
-                catch (Exception e) when (e is SocketException || e is ObjectDisposedException)
+                catch (Exception e) when (e is SocketException || e is ObjectDisposedException || e is InvalidOperationException)
                 {
                     return;
                 }
