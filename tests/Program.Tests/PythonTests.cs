@@ -8,14 +8,14 @@ namespace Program.Tests
     public class PythonTests
     {
         [Fact]
-        public void ModulesAreImportedAndCalledDynamically()
+        public async Task ModulesAreImportedAndCalledDynamically()
         {
             dynamic math = Module.Import("math");
 
             Assert.Equal(1.5, (double)math.sqrt(2.25));
             Assert.Equal(3.141592653589793, (double)math.pi);
             Assert.Equal(120, (int)math.factorial(5));
-            Assert.Equal("4", Task.Run(() => { dynamic builtins = Module.Import("builtins"); return (string)builtins.str(4); }).Result);
+            Assert.Equal("4", await Task.Run(() => { dynamic builtins = Module.Import("builtins"); return (string)builtins.str(4); }));
         }
 
         [Fact]
