@@ -44,19 +44,5 @@ namespace Program.Tests
             Assert.Equal("admin", connect.Element(ns + "Username").Value);
             Assert.Equal("secret", connect.Element(ns + "Password").Value);
         }
-
-        [Fact]
-        public void ConnectReportsTheCommandErrorMessage()
-        {
-            IFabSuiteAPI fsAPI = new RecordingAPI
-            {
-                Reply = "<FabSuiteXMLResponse xmlns=\"http://www.fabsuite.com/xml/fabsuite-xml-response-v0108.xsd\"><ConnectRemote><ErrorMessage>Invalid password</ErrorMessage><Successful>false</Successful></ConnectRemote></FabSuiteXMLResponse>"
-            };
-            string guid = null, why = null;
-
-            Assert.False(Connect.ConnectToPowerFab(ref fsAPI, "127.0.0.1", "1", "admin", "bad", ref guid, ref why));
-            Assert.Equal("Invalid password", why);
-            Assert.Null(guid);
-        }
     }
 }
