@@ -476,6 +476,114 @@ internal partial class DatabasePINVOKE {
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_new_UserDefinedConnectionHandle")]
   public static extern IntPtr new_UserDefinedConnectionHandle(int udcIndex);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_BoltHandle_Equals")]
+  public static extern bool BoltHandle_Equals(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_HoleHandle_Equals")]
+  public static extern bool HoleHandle_Equals(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_new_LockHandler")]
+  public static extern IntPtr new_LockHandler();
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_new_MemberHandleList__SWIG_0")]
+  public static extern IntPtr new_MemberHandleList__SWIG_0();
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_MemberHandleList_Add")]
+  public static extern void MemberHandleList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_DrawingHandleList_getitem")]
+  public static extern IntPtr DrawingHandleList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_DrawingHandleList_size")]
+  public static extern uint DrawingHandleList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_GroupMemberHandleList_getitem")]
+  public static extern IntPtr GroupMemberHandleList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_GroupMemberHandleList_size")]
+  public static extern uint GroupMemberHandleList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_MemberHandleList_getitem")]
+  public static extern IntPtr MemberHandleList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_MemberHandleList_size")]
+  public static extern uint MemberHandleList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_NoteHandleList_getitem")]
+  public static extern IntPtr NoteHandleList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_NoteHandleList_size")]
+  public static extern uint NoteHandleList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_UserDefinedConnectionHandleList_getitem")]
+  public static extern IntPtr UserDefinedConnectionHandleList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Database_UserDefinedConnectionHandleList_size")]
+  public static extern uint UserDefinedConnectionHandleList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_ComponentHandle")]
+  public static extern void delete_ComponentHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_DrawingHandle")]
+  public static extern void delete_DrawingHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_DrawingHandleList")]
+  public static extern void delete_DrawingHandleList(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_FabricatorHandle")]
+  public static extern void delete_FabricatorHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_GridLineHandle")]
+  public static extern void delete_GridLineHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_GroupMemberHandle")]
+  public static extern void delete_GroupMemberHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_GroupMemberHandleList")]
+  public static extern void delete_GroupMemberHandleList(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_HoleGroupHandle")]
+  public static extern void delete_HoleGroupHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_Identifier")]
+  public static extern void delete_Identifier(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_JobSetupHandle")]
+  public static extern void delete_JobSetupHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_LockHandler")]
+  public static extern void delete_LockHandler(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_MaterialFileHandle")]
+  public static extern void delete_MaterialFileHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_MaterialHandle")]
+  public static extern void delete_MaterialHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_MemberHandle")]
+  public static extern void delete_MemberHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_MemberHandleList")]
+  public static extern void delete_MemberHandleList(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_NoteHandle")]
+  public static extern void delete_NoteHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_NoteHandleList")]
+  public static extern void delete_NoteHandleList(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_TableIndexHandle")]
+  public static extern void delete_TableIndexHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_UserDefinedConnectionHandleList")]
+  public static extern void delete_UserDefinedConnectionHandleList(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_Version")]
+  public static extern void delete_Version(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_WeldHandle")]
+  public static extern void delete_WeldHandle(global::System.Runtime.InteropServices.HandleRef jarg1);
 }
 
 }

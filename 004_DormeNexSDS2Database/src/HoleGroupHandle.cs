@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DormeNex.SDS2.Database {
+
+/// <summary>
+/// Handle to a group of holes on a material.
+/// </summary>
+public class HoleGroupHandle {
+  [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+  private HandleRef swigCPtr;
+  [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+  private bool swigCMemOwnBase;
+
+  internal HoleGroupHandle(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwnBase = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(HoleGroupHandle obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~HoleGroupHandle() {
+    Dispose(false);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnBase) {
+          swigCMemOwnBase = false;
+          DatabasePINVOKE.delete_HoleGroupHandle(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+}
+
+}
