@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using DormeNex.SDS2.Database;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class DatabaseTests
+    {
+        private sealed class CallerLockHandler : ILockHandler
+        {
+        }
+
+        [Fact]
+        public void JobTransactionsAndMemberHandlesRunThroughTheEngine()
+        {
+            Identifier defaultJob = Job.Default;
+            Assert.NotNull(defaultJob);
+            // The stand-in answers FindJob with no job, so the transactions below run on none.
+            Job job = Job.FindJob(defaultJob);
+
+            MemberHandle first = new BoltHandle(null, null).Member;
+            MemberHandle second = new BoltHandle(null, null).Member;
+            MemberHandleList members = new MemberHandleList { first, second };
+
+            using (ReadOnlyTransaction read = new ReadOnlyTransaction(job))
+            {
+                read.RefreshTable(Table.Member);
+            }
+            using (Transaction write = new Transaction(job, new CallerLockHandler()))
+            {
+                foreach (MemberHandle member in members)
+                {
+                    write.Add(member);
+                }
+                write.Commit();
+            }
+
+            Assert.Equal(2, members.Count);
+            Assert.Equal(2, members.Count(m => m != null));
+            Assert.NotNull(members[1]);
+            ArgumentOutOfRangeException outOfRange = Assert.Throws<ArgumentOutOfRangeException>(() => members[2]);
+            Assert.Equal("index", outOfRange.ParamName);
+        }
+
+        [Fact]
+        public void TransactionFailureConvertsToSuccessAndThrowsOnNull()
+        {
+            using (Transaction transaction = new Transaction(null, new CallerLockHandler()))
+            {
+                TransactionFailure result = transaction.Commit();
+
+                Assert.False(result.TransactionFailed);
+                Assert.True(result);
+            }
+
+            TransactionFailure none = null;
+            Assert.Throws<NullReferenceException>(() => { bool succeeded = none; });
+            Assert.Throws<NullReferenceException>(() => { TransactionFailureCode code = none; });
+            Assert.Throws<NullReferenceException>(() => { string reason = none; });
+        }
+
+        [Fact]
+        public void BoltHandleTakesAGuidOrNone()
+        {
+            MemberHandle member = new BoltHandle(null, null).Member;
+
+            Assert.NotNull(new BoltHandle(member, null).Member);
+            Assert.NotNull(new BoltHandle(member, System.Guid.NewGuid()).Member);
+        }
+
+        [Fact]
+        public void HandlesAreUnequalToNullAndToOtherKindsWithoutAskingTheEngine()
+        {
+            BoltHandle bolt = new BoltHandle(null, null);
+            HoleHandle hole = new HoleHandle(null, 3);
+
+            Assert.False(bolt.Equals(null));
+            Assert.False(bolt.Equals(hole));
+            Assert.False(bolt.Equals("bolt"));
+            Assert.False(hole.Equals(null));
+            Assert.False(hole.Equals(bolt));
+            Assert.False(hole.Equals(3));
+        }
+    }
+}
