@@ -3,6 +3,38 @@ using System;
 using System.Runtime.InteropServices;
 
 partial class SetupPINVOKE {
+  class JobNotOpenExceptionExceptionHelper {
+    [DllImport("sds2native", EntryPoint="SetupJobNotOpenExceptionRegisterCallback")]
+    public static extern void CustomExceptionRegisterCallback(CustomExceptionDelegate customCallback);
+
+    public delegate void CustomExceptionDelegate(string message);
+    static CustomExceptionDelegate customDelegate = new CustomExceptionDelegate(SetPendingCustomException);
+
+    static JobNotOpenExceptionExceptionHelper() {
+      CustomExceptionRegisterCallback(customDelegate);
+    }
+
+    static private void SetPendingCustomException(String message) {
+      SWIGPendingException.Set(new DormeNex.SDS2.Exceptions.JobNotOpenException(message));
+    }
+  }
+
+  class NotAddedExceptionExceptionHelper {
+    [DllImport("sds2native", EntryPoint="SetupNotAddedExceptionRegisterCallback")]
+    public static extern void CustomExceptionRegisterCallback(CustomExceptionDelegate customCallback);
+
+    public delegate void CustomExceptionDelegate(string message);
+    static CustomExceptionDelegate customDelegate = new CustomExceptionDelegate(SetPendingCustomException);
+
+    static NotAddedExceptionExceptionHelper() {
+      CustomExceptionRegisterCallback(customDelegate);
+    }
+
+    static private void SetPendingCustomException(String message) {
+      SWIGPendingException.Set(new DormeNex.SDS2.Exceptions.NotAddedException(message));
+    }
+  }
+
   partial class NotLicensedExceptionExceptionHelper {
     /// <summary>
     /// Same callback shape as the other helpers, turning a native message into the licensing

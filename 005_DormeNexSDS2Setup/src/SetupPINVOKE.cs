@@ -175,11 +175,55 @@ partial class SetupPINVOKE {
     }
   }
 
+  protected class SWIGStringHelper {
+
+    public delegate string SWIGStringDelegate(string message);
+    static SWIGStringDelegate stringDelegate = new SWIGStringDelegate(CreateString);
+
+    [DllImport("SDS2.Setup.dll", EntryPoint="SWIGRegisterStringCallback_Setup")]
+    public static extern void SWIGRegisterStringCallback_Setup(SWIGStringDelegate stringDelegate);
+
+    static SWIGStringHelper() {
+      SWIGRegisterStringCallback_Setup(stringDelegate);
+    }
+
+    private static string CreateString(string cString) {
+      return cString;
+    }
+  }
+
+  partial class NotLicensedExceptionExceptionHelper {
+    static CustomExceptionDelegate customDelegate = new CustomExceptionDelegate(SetPendingCustomException);
+
+    [DllImport("sds2native", EntryPoint="SetupNotLicensedExceptionRegisterCallback")]
+    public static extern void CustomExceptionRegisterCallback(CustomExceptionDelegate customCallback);
+
+    static NotLicensedExceptionExceptionHelper() {
+      CustomExceptionRegisterCallback(customDelegate);
+    }
+  }
+
   /// <summary>
   /// Creating this instance triggers the static constructor above, so the callbacks are registered
   /// before the native library can raise any error.
   /// </summary>
-  protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
+  protected static SWIGExceptionHelper swigExceptionHelper;
+  protected static SWIGStringHelper swigStringHelper;
+  static JobNotOpenExceptionExceptionHelper jobNotOpenExceptionHelper;
+  static NotAddedExceptionExceptionHelper notAddedExceptionHelper;
+  static NotLicensedExceptionExceptionHelper notLicensedExceptionHelper;
+  static InvalidValueExceptionExceptionHelper invalidValueExceptionHelper;
+  static CustomPropertyMissingExceptionExceptionHelper customPropertyMissingExceptionHelper;
+  static CustomPropertyTypeMismatchExceptionExceptionHelper customPropertyTypeMismatchExceptionHelper;
+  static InvalidPolygonExceptionExceptionHelper invalidPolygonExceptionHelper;
+  static MaterialExceptionExceptionHelper materialExceptionHelper;
+  static NotLockedExceptionExceptionHelper notLockedExceptionHelper;
+  static InvalidOperationExceptionExceptionHelper invalidOperationExceptionHelper;
+  static InvalidHandleExceptionExceptionHelper invalidHandleExceptionHelper;
+  static PiecemarkExistsExceptionExceptionHelper piecemarkExistsExceptionHelper;
+  static NoProcessLicenseExceptionExceptionHelper noProcessLicenseExceptionHelper;
+  static ProgramExceptionExceptionHelper programExceptionHelper;
+  static PythonExceptionExceptionHelper pythonExceptionHelper;
 
   /// <summary>
   /// Holds at most one exception per thread between the native raise and the managed throw that
@@ -250,12 +294,94 @@ partial class SetupPINVOKE {
   }
 
   /// <summary>
-  /// The explicit static constructor, even empty, stops the compiler from marking the type
-  /// beforefieldinit, so the static helper field is initialized at a defined point rather than
-  /// lazily at an unknown time.
+  /// The engine is started first, so the callback registrations and every import below reach a
+  /// loaded native library; the helpers are created here, not by field initializers, because
+  /// those would run before this body.
   /// </summary>
   static SetupPINVOKE() {
+    SDS2Initializer.Run();
+    swigExceptionHelper = new SWIGExceptionHelper();
+    swigStringHelper = new SWIGStringHelper();
+    jobNotOpenExceptionHelper = new JobNotOpenExceptionExceptionHelper();
+    notAddedExceptionHelper = new NotAddedExceptionExceptionHelper();
+    notLicensedExceptionHelper = new NotLicensedExceptionExceptionHelper();
+    invalidValueExceptionHelper = new InvalidValueExceptionExceptionHelper();
+    customPropertyMissingExceptionHelper = new CustomPropertyMissingExceptionExceptionHelper();
+    customPropertyTypeMismatchExceptionHelper = new CustomPropertyTypeMismatchExceptionExceptionHelper();
+    invalidPolygonExceptionHelper = new InvalidPolygonExceptionExceptionHelper();
+    materialExceptionHelper = new MaterialExceptionExceptionHelper();
+    notLockedExceptionHelper = new NotLockedExceptionExceptionHelper();
+    invalidOperationExceptionHelper = new InvalidOperationExceptionExceptionHelper();
+    invalidHandleExceptionHelper = new InvalidHandleExceptionExceptionHelper();
+    piecemarkExistsExceptionHelper = new PiecemarkExistsExceptionExceptionHelper();
+    noProcessLicenseExceptionHelper = new NoProcessLicenseExceptionExceptionHelper();
+    programExceptionHelper = new ProgramExceptionExceptionHelper();
+    pythonExceptionHelper = new PythonExceptionExceptionHelper();
   }
+
+  /// <summary>
+  /// The classes each InstantiateDerived helper below can return, the base first; the native type
+  /// id of an object is its position in its base's list.
+  /// </summary>
+  internal static class InternalTypeLists {
+    internal static readonly global::System.Type[] AnnotationDimensioningDefaults = { typeof(AnnotationDimensioningDefaults), typeof(GroupMemberAnnotationDimensioningDefaults), typeof(MemberAnnotationDimensioningDefaults), typeof(SubmaterialAnnotationDimensioningDefaults) };
+    internal static readonly global::System.Type[] BaseCapPlateWelds = { typeof(BaseCapPlateWelds), typeof(BaseCapPlateWeldAllAround) };
+    internal static readonly global::System.Type[] BoltType = { typeof(BoltType), typeof(BoltTypeAISC14), typeof(BoltTypeAISC15), typeof(BoltTypeASD9), typeof(BoltTypeLRFD3), typeof(BoltTypeAustralia), typeof(BoltTypeCanada), typeof(BoltTypeChina), typeof(BoltTypeEuro), typeof(BoltTypeIndia), typeof(BoltTypeLRFD13) };
+    internal static readonly global::System.Type[] Embed = { typeof(Embed), typeof(EmbedPlate), typeof(EmbedShape) };
+    internal static readonly global::System.Type[] Shape = { typeof(Shape), typeof(AngleShape), typeof(BeadedFlatShape), typeof(ClevisShape), typeof(CruciformShape), typeof(WFWTCruciformShape), typeof(JoistShape), typeof(RailShape), typeof(RolledShape), typeof(ColdFormedShape), typeof(ColdFormedChannelShape), typeof(ColdFormedZShape), typeof(PipeShape), typeof(RolledWebFlangeShape), typeof(ChannelShape), typeof(SFlangeShape), typeof(STeeShape), typeof(WTeeShape), typeof(WideFlangeShape), typeof(RoundBarShape), typeof(TubeShape), typeof(TurnbuckleShape), typeof(WeldedBoxShape), typeof(WeldedWideFlangeShape) };
+    internal static readonly global::System.Type[] StairTread = { typeof(StairTread), typeof(ContinuousTread), typeof(CustomContinuousTread), typeof(CustomGratingTread), typeof(CustomPanTread), typeof(CustomPlateTread), typeof(PanTread), typeof(PlateTread) };
+    internal static readonly global::System.Type[] VentDrainHolePattern = { typeof(VentDrainHolePattern), typeof(VentDrainHolePatternPipe), typeof(VentDrainHolePatternPipeCrossSlot), typeof(VentDrainHolePatternPipeDualPie), typeof(VentDrainHolePatternPipeHalfCircles), typeof(VentDrainHolePatternPipeOvals), typeof(VentDrainHolePatternPipePlain), typeof(VentDrainHolePatternPipeSlot), typeof(VentDrainHolePatternPipeWhole), typeof(VentDrainHolePatternTube), typeof(VentDrainHolePatternTubeDualTriangle), typeof(VentDrainHolePatternTubeQuadHole), typeof(VentDrainHolePatternTubeQuadTriangle), typeof(VentDrainHolePatternTubeWhole), typeof(VentDrainHolePatternWideFlange), typeof(VentDrainHolePatternWideFlangeDualHole), typeof(VentDrainHolePatternWideFlangeQuadHole) };
+  }
+
+  internal static AnnotationDimensioningDefaults API2__Setup__AnnotationDimensioningDefaults_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Setup__AnnotationDimensioningDefaults_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (AnnotationDimensioningDefaults)global::System.Activator.CreateInstance(InternalTypeLists.AnnotationDimensioningDefaults[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static BaseCapPlateWelds API2__Setup__BaseCapPlateWelds_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Setup__BaseCapPlateWelds_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (BaseCapPlateWelds)global::System.Activator.CreateInstance(InternalTypeLists.BaseCapPlateWelds[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static BoltType API2__Setup__BoltType_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Setup__BoltType_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (BoltType)global::System.Activator.CreateInstance(InternalTypeLists.BoltType[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static Embed API2__Setup__Embed_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Setup__Embed_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (Embed)global::System.Activator.CreateInstance(InternalTypeLists.Embed[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static Shape API2__Setup__Shape_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Setup__Shape_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (Shape)global::System.Activator.CreateInstance(InternalTypeLists.Shape[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static StairTread API2__Setup__StairTread_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Setup__StairTread_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (StairTread)global::System.Activator.CreateInstance(InternalTypeLists.StairTread[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static VentDrainHolePattern API2__Setup__VentDrainHolePattern_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Setup__VentDrainHolePattern_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (VentDrainHolePattern)global::System.Activator.CreateInstance(InternalTypeLists.VentDrainHolePattern[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
 
   /// <summary>
   /// Every import below takes the native object pointer as a HandleRef, which keeps the owning

@@ -4,9 +4,11 @@
 // that hands on to runtime.c by the rules of the import's name and signature:
 //   new_X makes an object, storing its named arguments, or copying the one object it is given;
 //   delete_X does nothing; an upcast returns its argument;
-//   X_GetP/X_SetP and X_P_get/X_P_set store and return P per object (extra arguments are part of
-//   the key); an object-valued getter with nothing stored makes, stores and returns an object;
+//   X_GetP/X_SetP (P may be empty) and X_P_get/X_P_set store and return P per object (extra
+//   arguments are part of the key); an object-valued getter with nothing stored makes, stores and
+//   returns an object;
 //   the vector methods of a list class (one with X_getitem) keep a real list;
+//   GetAPI2__<P>__<B>_InternalTypeList: index of new_X's X in <P>PINVOKE.InternalTypeLists.<B>, else B's;
 //   the callback registrations are stored per part; the Python imports go to python.c;
 //   sds2_dll_main and everything else return 0, false, null or "".
 using System;
@@ -38,12 +40,20 @@ namespace Sds2Native
         public static int Main(string[] args)
         {
             SortedDictionary<string, Import> imports = new SortedDictionary<string, Import>(StringComparer.Ordinal);
+            Dictionary<string, string[]> typeLists = new Dictionary<string, string[]>();
             foreach (string file in Directory.GetFiles(AppContext.BaseDirectory, "DormeNex.SDS2.*.dll"))
             {
                 Assembly assembly = Assembly.LoadFrom(file);
                 string part = assembly.GetName().Name.Substring("DormeNex.SDS2.".Length);
                 foreach (Type type in assembly.GetTypes())
                 {
+                    if (type.Name == "InternalTypeLists" && type.DeclaringType?.Name == part + "PINVOKE")
+                    {
+                        foreach (FieldInfo f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(Type[])))
+                        {
+                            typeLists[part + "." + f.Name] = ((Type[])f.GetValue(null)).Select(t => t.Name).ToArray();
+                        }
+                    }
                     foreach (MethodInfo m in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
                         DllImportAttribute dll = m.GetCustomAttribute<DllImportAttribute>();
@@ -89,7 +99,7 @@ namespace Sds2Native
                         + string.Join(", ", import.Parameters.Select((p, i) => "a" + i)) + "); }\n");
                     continue;
                 }
-                c.Append(head + " {\n" + Body(import, lists) + "}\n");
+                c.Append(head + " {\n" + Body(import, lists, typeLists) + "}\n");
             }
             File.WriteAllText(args[0], c.ToString());
             Console.WriteLine("sds2native: " + imports.Count + " entry points written to " + args[0]);
@@ -101,7 +111,7 @@ namespace Sds2Native
             return import.Method.ReturnType + "(" + string.Join(",", import.Parameters.Select(p => p.ParameterType)) + ")";
         }
 
-        private static string Body(Import import, HashSet<string> lists)
+        private static string Body(Import import, HashSet<string> lists, Dictionary<string, string[]> typeLists)
         {
             string name = import.Method.Name;
             string entry = import.Entry;
@@ -129,7 +139,7 @@ namespace Sds2Native
             }
             if (name.StartsWith("new_"))
             {
-                StringBuilder made = new StringBuilder("    void *o = sv_new();\n");
+                StringBuilder made = new StringBuilder("    void *o = sv_new();\n    sv_made_as(o, \"" + Regex.Replace(name.Substring(4), @"__SWIG_\d+$", "") + "\");\n");
                 if (ps.Length == 1 && Kind(ps[0].ParameterType) == "SV_POINTER")
                 {
                     made.Append("    sv_copy(o, a0);\n");
@@ -166,8 +176,16 @@ namespace Sds2Native
                     + Return(ret, "r");
             }
 
+            Match typeList = Regex.Match(name, @"^GetAPI2__\w+?__(\w+)_InternalTypeList$");
+            string[] names;
+            if (typeList.Success && typeLists.TryGetValue(import.Part + "." + typeList.Groups[1].Value, out names))
+            {
+                return "    static const char *const names[] = { " + string.Join(", ", names.Select(n => "\"" + n + "\"")) + " };\n"
+                    + "    return sv_type_index(a0, names, " + names.Length + ", " + Array.IndexOf(names, typeList.Groups[1].Value) + ");\n";
+            }
+
             string bare = Regex.Replace(name, @"__SWIG_\d+$", "");
-            Match property = Regex.Match(bare, @"^([A-Za-z0-9]+)_(?:(Get|Set)(\w+)|(\w+)_(get|set))$");
+            Match property = Regex.Match(bare, @"^([A-Za-z0-9]+)_(?:(Get|Set)(\w*)|(\w+)_(get|set))$");
             if (property.Success)
             {
                 bool getter = property.Groups[2].Value == "Get" || property.Groups[5].Value == "get";

@@ -17,6 +17,7 @@ typedef struct {
 
 typedef struct {
     unsigned magic;
+    const char *made_as;
     sv_prop *props;
     size_t nprops;
     sv_value *items;
@@ -59,6 +60,11 @@ void *sv_new(void)
     return o;
 }
 
+void sv_made_as(void *self, const char *name)
+{
+    ((sv_object *)self)->made_as = name;
+}
+
 /* Holds the values of static getters and setters. */
 void *sv_root(void)
 {
@@ -74,6 +80,15 @@ static sv_object *object(void *p)
 {
     sv_object *o = p;
     return o && o->magic == SV_MAGIC ? o : NULL;
+}
+
+int64_t sv_type_index(void *self, const char *const *names, int count, int64_t fallback)
+{
+    sv_object *o = object(self);
+    for (int i = 0; o && o->made_as && i < count; i++)
+        if (!strcmp(names[i], o->made_as))
+            return i;
+    return fallback;
 }
 
 static sv_prop *find(sv_object *o, const char *key)

@@ -31,6 +31,10 @@ sv_value sv_string(const char *s);
 sv_value sv_pointer(void *p);
 
 void *sv_new(void);
+/* The class a new_X made the object as, and its position in a helper's list of classes (the
+ * fallback for an object made otherwise). */
+void sv_made_as(void *self, const char *name);
+int64_t sv_type_index(void *self, const char *const *names, int count, int64_t fallback);
 void *sv_root(void);
 void sv_copy(void *to, void *from);
 char *sv_strdup(const char *s);

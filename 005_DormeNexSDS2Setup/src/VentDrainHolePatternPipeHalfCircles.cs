@@ -1,0 +1,49 @@
+namespace DormeNex.SDS2.Setup {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class VentDrainHolePatternPipeHalfCircles : VentDrainHolePatternPipe {
+  [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+  private HandleRef swigCPtr;
+  [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+  private bool swigCMemOwnDerived;
+
+  internal VentDrainHolePatternPipeHalfCircles(IntPtr cPtr, bool cMemoryOwn) : base(SetupPINVOKE.VentDrainHolePatternPipeHalfCircles_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(VentDrainHolePatternPipeHalfCircles obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          SetupPINVOKE.delete_VentDrainHolePatternPipeHalfCircles(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public override int GetHashCode() {
+    int ret = SetupPINVOKE.VentDrainHolePatternPipeHalfCircles_GetHashCode(swigCPtr);
+    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override bool Equals(object other) {
+    VentDrainHolePatternPipeHalfCircles o = other as VentDrainHolePatternPipeHalfCircles;
+    if (o == null)
+      return false;
+    return Setup.VentDrainHolePatternPipeHalfCircles_Equals(this, o);
+  }
+
+}
+
+}

@@ -1,0 +1,40 @@
+namespace DormeNex.SDS2.Setup {
+
+using System;
+using System.Runtime.InteropServices;
+
+public sealed class WTeeShape : RolledWebFlangeShape {
+  [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+  private HandleRef swigCPtr;
+  [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+  private bool swigCMemOwnDerived;
+
+  internal WTeeShape(IntPtr cPtr, bool cMemoryOwn) : base(SetupPINVOKE.WTeeShape_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public WTeeShape() : this(SetupPINVOKE.new_WTeeShape(), true) {
+    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  internal static HandleRef getCPtr(WTeeShape obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          SetupPINVOKE.delete_WTeeShape(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+}
+
+}
