@@ -701,6 +701,27 @@ internal partial class DetailPINVOKE {
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Detail_new_TransmittalContact")]
   public static extern IntPtr new_TransmittalContact();
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_BillOfMaterial")]
+  public static extern void delete_BillOfMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Detail_BillOfMaterial_size")]
+  public static extern uint BillOfMaterial_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Detail_BillOfMaterial_getitem")]
+  public static extern IntPtr BillOfMaterial_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Detail_new_TransmittalCC")]
+  public static extern IntPtr new_TransmittalCC();
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_TransmittalCC")]
+  public static extern void delete_TransmittalCC(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Detail_new_TransmittalItem")]
+  public static extern IntPtr new_TransmittalItem();
+
+  [DllImport("sds2native", EntryPoint="CSharp_delete_TransmittalItem")]
+  public static extern void delete_TransmittalItem(global::System.Runtime.InteropServices.HandleRef jarg1);
 }
 
 }
