@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using DormeNex.SDS2.Database;
 using DormeNex.SDS2.Detail;
 using Xunit;
@@ -10,20 +8,10 @@ namespace Program.Tests
 {
     public class DetailTests
     {
-        [DllImport("sds2native", EntryPoint = "CSharp_DormeNex_SDS2_Detail_new_Transmittal")]
-        private static extern IntPtr NewEngineObject();
-
-        // The stand-in has no drawings to look up (Drawing.Get and Find answer null), so a drawing is
-        // made the way Get makes one: a wrapper around a new engine object (any stand-in object will do).
-        private static Drawing EngineDrawing()
-        {
-            return (Drawing)Activator.CreateInstance(typeof(Drawing), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { NewEngineObject(), true }, null);
-        }
-
         [Fact]
         public void DrawingsListsTransmittalsAndBillsOfMaterialGoThroughTheEngine()
         {
-            Drawing first = EngineDrawing(), second = EngineDrawing();
+            Drawing first = Drawing.Get(TableWithDrawings.Member, "B_1"), second = Drawing.Get(TableWithDrawings.Member, "B_2");
             first.Status.ApprovalStatus = ApprovalStatus.ApprovedAsNoted;
             first.Status.DetailRotation = 90;
             second.Status.DetailRotation = 180;
@@ -53,7 +41,7 @@ namespace Program.Tests
         public void DatesAreStoredAsDayCountsWhereZeroMeansNone()
         {
             Transmittal transmittal = new Transmittal();
-            DrawingStatus status = EngineDrawing().Status;
+            DrawingStatus status = Drawing.Get(TableWithDrawings.Member, "B_3").Status;
             Assert.Null(transmittal.Sent);
             Assert.Null(status.LastPlottedDate);
             Assert.Null(status.SheetRevision.RevisionDate);
@@ -90,7 +78,7 @@ namespace Program.Tests
         {
             Transaction transaction = new Transaction(null, new NoLocks());
 
-            transaction.Add(EngineDrawing());
+            transaction.Add(Drawing.Get(TableWithDrawings.Member, "B_4"));
             transaction.Add((DrawingHandle)null);
             Assert.Throws<NullReferenceException>(() => transaction.Add((Drawing)null));
         }
