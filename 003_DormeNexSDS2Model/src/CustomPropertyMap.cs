@@ -125,7 +125,7 @@ public class CustomPropertyMap {
   /// </summary>
   public bool Get(string name, ref string value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.STRING_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.String)
       return false;
     value = GetString(name);
     return true;
@@ -136,7 +136,7 @@ public class CustomPropertyMap {
   /// </summary>
   public bool Get(string name, ref DateTime? value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.DATE_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.Date)
       return false;
     value = GetDate(name);
     return true;
@@ -144,7 +144,7 @@ public class CustomPropertyMap {
 
   public bool Get(string name, ref double value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.REAL_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.Double)
       return false;
     value = GetDouble(name);
     return true;
@@ -152,7 +152,7 @@ public class CustomPropertyMap {
 
   public bool Get(string name, ref bool value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.BOOLEAN_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.Bool)
       return false;
     value = GetBool(name);
     return true;
@@ -163,7 +163,7 @@ public class CustomPropertyMap {
   /// </summary>
   public bool Set(string name, string value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.STRING_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.String)
       return false;
     SetString(name, value);
     return true;
@@ -171,7 +171,7 @@ public class CustomPropertyMap {
 
   public bool Set(string name, bool value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.BOOLEAN_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.Bool)
       return false;
     SetBool(name, value);
     return true;
@@ -179,7 +179,7 @@ public class CustomPropertyMap {
 
   public bool Set(string name, double value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.REAL_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.Double)
       return false;
     SetDouble(name, value);
     return true;
@@ -190,7 +190,7 @@ public class CustomPropertyMap {
   /// </summary>
   public bool Set(string name, DateTime? value) {
     var type = GetPropertyType(name);
-    if (type != Setup.CustomPropertyValueType.DATE_CUSTOM_PROP_TYPE)
+    if (type != Setup.CustomPropertyValueType.Date)
       return false;
     SetDate(name, value);
     return true;

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using DormeNex.SDS2.Database;
 using DormeNex.SDS2.Exceptions;
 using DormeNex.SDS2.Model;
+using InvalidOperationException = System.InvalidOperationException;
 
 namespace DormeNex.SDS2.Model
 {
@@ -414,7 +415,7 @@ namespace DormeNex.SDS2.Model
 			/// Indexes by casting the enumerated end to its integer value, so that value is used
 			/// directly as the list position.
 			/// </summary>
-			public HorizontalBraceEnd this[MemberEnd end] {
+			public HorizontalBraceEnd this[DormeNex.SDS2.Database.MemberEnd end] {
 					get { return this[(int)end]; }
 					set { this[(int)end] = value; }
 			}

@@ -1,7 +1,5 @@
 namespace DormeNex.SDS2.Model {
   using Database;
-  using Database.Table;
-  using Model.Export.IFC;
   using Primitives;
 
   using System.Runtime.InteropServices;

@@ -204,7 +204,7 @@ public class MiscellaneousBentPlateEndList : IEnumerable
 
     public void Add(MiscellaneousBentPlateEnd x)
     {
-      ModelPINVOKE.MiscellaneousBentPlateEndList_Add(swigCPtr, Model.MiscellaneousBentPlateEnd.getCPtr(x));
+      ModelPINVOKE.MiscellaneousBentPlateEndList_Add(swigCPtr, MiscellaneousBentPlateEnd.getCPtr(x));
       if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -287,12 +287,12 @@ public class MiscellaneousBentPlateEndList : IEnumerable
   }
 
   private void setitem(int index, MiscellaneousBentPlateEnd val) {
-    ModelPINVOKE.MiscellaneousBentPlateEndList_setitem(swigCPtr, index, Model.MiscellaneousBentPlateEnd.getCPtr(val));
+    ModelPINVOKE.MiscellaneousBentPlateEndList_setitem(swigCPtr, index, MiscellaneousBentPlateEnd.getCPtr(val));
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void AddRange(MiscellaneousBentPlateEndList values) {
-    ModelPINVOKE.MiscellaneousBentPlateEndList_AddRange(swigCPtr, Model.MiscellaneousBentPlateEndList.getCPtr(values));
+    ModelPINVOKE.MiscellaneousBentPlateEndList_AddRange(swigCPtr, MiscellaneousBentPlateEndList.getCPtr(values));
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -306,12 +306,12 @@ public class MiscellaneousBentPlateEndList : IEnumerable
   }
 
   public void Insert(int index, MiscellaneousBentPlateEnd x) {
-    ModelPINVOKE.MiscellaneousBentPlateEndList_Insert(swigCPtr, index, Model.MiscellaneousBentPlateEnd.getCPtr(x));
+    ModelPINVOKE.MiscellaneousBentPlateEndList_Insert(swigCPtr, index, MiscellaneousBentPlateEnd.getCPtr(x));
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertRange(int index, MiscellaneousBentPlateEndList values) {
-    ModelPINVOKE.MiscellaneousBentPlateEndList_InsertRange(swigCPtr, index, Model.MiscellaneousBentPlateEndList.getCPtr(values));
+    ModelPINVOKE.MiscellaneousBentPlateEndList_InsertRange(swigCPtr, index, MiscellaneousBentPlateEndList.getCPtr(values));
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -326,7 +326,7 @@ public class MiscellaneousBentPlateEndList : IEnumerable
   }
 
   public static MiscellaneousBentPlateEndList Repeat(MiscellaneousBentPlateEnd value, int count) {
-    IntPtr cPtr = ModelPINVOKE.MiscellaneousBentPlateEndList_Repeat(Model.MiscellaneousBentPlateEnd.getCPtr(value), count);
+    IntPtr cPtr = ModelPINVOKE.MiscellaneousBentPlateEndList_Repeat(MiscellaneousBentPlateEnd.getCPtr(value), count);
     MiscellaneousBentPlateEndList ret = (cPtr == IntPtr.Zero) ? null : new MiscellaneousBentPlateEndList(cPtr, true);
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -343,7 +343,7 @@ public class MiscellaneousBentPlateEndList : IEnumerable
   }
 
   public void SetRange(int index, MiscellaneousBentPlateEndList values) {
-    ModelPINVOKE.MiscellaneousBentPlateEndList_SetRange(swigCPtr, index, Model.MiscellaneousBentPlateEndList.getCPtr(values));
+    ModelPINVOKE.MiscellaneousBentPlateEndList_SetRange(swigCPtr, index, MiscellaneousBentPlateEndList.getCPtr(values));
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
   }
 

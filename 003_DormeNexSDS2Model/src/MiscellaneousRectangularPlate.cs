@@ -95,15 +95,15 @@ public sealed class MiscellaneousRectangularPlate : Miscellaneous {
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  private Model.ThicknessReferencePoint GetThicknessReferencePoint() {
+  private ThicknessReferencePoint GetThicknessReferencePoint() {
     // The native integer is cast to the enum without any range check. A value outside the defined
     // members passes through unchanged.
-    Model.ThicknessReferencePoint ret = (Model.ThicknessReferencePoint)ModelPINVOKE.MiscellaneousRectangularPlate_GetThicknessReferencePoint(swigCPtr);
+    ThicknessReferencePoint ret = (ThicknessReferencePoint)ModelPINVOKE.MiscellaneousRectangularPlate_GetThicknessReferencePoint(swigCPtr);
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  private void SetThicknessReferencePoint(Model.ThicknessReferencePoint referencePoint) {
+  private void SetThicknessReferencePoint(ThicknessReferencePoint referencePoint) {
     ModelPINVOKE.MiscellaneousRectangularPlate_SetThicknessReferencePoint(swigCPtr, (int)referencePoint);
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -126,7 +126,7 @@ public sealed class MiscellaneousRectangularPlate : Miscellaneous {
     } 
   }
 
-  public Model.ThicknessReferencePoint ThicknessReferencePoint {
+  public ThicknessReferencePoint ThicknessReferencePoint {
     set {
       SetThicknessReferencePoint(value);
     } 

@@ -333,29 +333,29 @@ namespace DormeNex.SDS2.Model {
 	}
 	
 	/*! @brief Length of the stringer.*/
-	private Model.StringerLength GetStringerNearSideLength() {
+	private StringerLength GetStringerNearSideLength() {
 	  // The int from native code is cast to StringerLength unchecked, so unknown values pass
 	  // through as undefined enum members.
-	  Model.StringerLength ret = (StringerLength)ModelPINVOKE.Stair_GetStringerNearSideLength(swigCPtr);
+	  StringerLength ret = (StringerLength)ModelPINVOKE.Stair_GetStringerNearSideLength(swigCPtr);
 	  if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
 	  return ret;
 	}
 	
 	/*! @brief Length of the stringer.*/
-	private void SetStringerNearSideLength(Model.StringerLength length) {
+	private void SetStringerNearSideLength(StringerLength length) {
 	  ModelPINVOKE.Stair_SetStringerNearSideLength(swigCPtr, (int)length);
 	  if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
 	}
 	
 	/*! @brief Length of the stringer.*/
-	private Model.StringerLength GetStringerFarSideLength() {
-	  Model.StringerLength ret = (StringerLength)ModelPINVOKE.Stair_GetStringerFarSideLength(swigCPtr);
+	private StringerLength GetStringerFarSideLength() {
+	  StringerLength ret = (StringerLength)ModelPINVOKE.Stair_GetStringerFarSideLength(swigCPtr);
 	  if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
 	  return ret;
 	}
 	
 	/*! @brief Length of the stringer.*/
-	private void SetStringerFarSideLength(Model.StringerLength length) {
+	private void SetStringerFarSideLength(StringerLength length) {
 	  ModelPINVOKE.Stair_SetStringerFarSideLength(swigCPtr, (int)length);
 	  if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
 	}
@@ -672,13 +672,13 @@ namespace DormeNex.SDS2.Model {
 	}
 	
 	/*! @brief Length of the stringer.*/
-	public Model.StringerLength StringerNearSideLength {
+	public StringerLength StringerNearSideLength {
 	  get { return GetStringerNearSideLength(); }
 	  set { SetStringerNearSideLength(value); }
 	}
 	
 	/*! @brief Length of the stringer.*/
-	public Model.StringerLength StringerFarSideLength {
+	public StringerLength StringerFarSideLength {
 	  get { return GetStringerFarSideLength(); }
 	  set { SetStringerFarSideLength(value); }
 	}

@@ -1,8 +1,6 @@
 namespace DormeNex.SDS2.Model {
     using Setup;
     using Database;
-    using Designs;
-    using Database.Table;
     using Python;
     using Primitives;
 

@@ -1,0 +1,140 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Diagnostics;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace DormeNex.SDS2.Model
+{
+    public class BoltList : IEnumerable<Bolt>
+    {
+        internal BoltList(IntPtr cPtr, bool cMemoryOwn)
+        {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private HandleRef swigCPtr;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        protected bool swigCMemOwn;
+
+        internal static HandleRef getCPtr(BoltList obj)
+        {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+
+        ~BoltList() {
+            Dispose(false);
+        }
+
+        internal virtual void Dispose(bool disposing)
+        {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        ModelPINVOKE.delete_BoltList(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+            }
+        }
+
+        public Bolt this[int index]
+        {
+            get {
+                return getitem(index);
+            }
+        }
+
+        public int Count {
+            get {
+                return (int)size();
+            }
+        }
+
+        System.Collections.Generic.IEnumerator<Bolt> System.Collections.Generic.IEnumerable<Bolt>.GetEnumerator() {
+            return new BoltListEnumerator(this);
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+            return new BoltListEnumerator(this);
+        }
+
+        public BoltListEnumerator GetEnumerator() {
+            return new BoltListEnumerator(this);
+        }
+
+        public sealed class BoltListEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<Bolt> {
+            private BoltList collectionRef;
+            private int currentIndex;
+            private object currentObject;
+            private int currentSize;
+
+            public BoltListEnumerator(BoltList collection) {
+                collectionRef = collection;
+                currentIndex = -1;
+                currentObject = null;
+                currentSize = collectionRef.Count;
+            }
+
+            public Bolt Current {
+                get {
+                    if (currentIndex == -1)
+                        throw new InvalidOperationException("Enumeration not started.");
+                    if (currentIndex > currentSize - 1)
+                        throw new InvalidOperationException("Enumeration finished.");
+                    if (currentObject == null)
+                        throw new InvalidOperationException("Collection modified.");
+                    return (Bolt)currentObject;
+                }
+            }
+
+            object System.Collections.IEnumerator.Current {
+                get {
+                    return Current;
+                }
+            }
+
+            public bool MoveNext() {
+                int size = collectionRef.Count;
+                bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+                if (moveOkay) {
+                    currentIndex++;
+                    currentObject = collectionRef[currentIndex];
+                } else {
+                    currentObject = null;
+                }
+                return moveOkay;
+            }
+
+            public void Reset() {
+                currentIndex = -1;
+                currentObject = null;
+                if (collectionRef.Count != currentSize) {
+                    throw new InvalidOperationException("Collection modified.");
+                }
+            }
+
+            public void Dispose() {
+                currentIndex = -1;
+                currentObject = null;
+            }
+        }
+
+        private uint size() {
+          uint ret = ModelPINVOKE.BoltList_size(swigCPtr);
+          if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
+        }
+
+        private Bolt getitem(int index) {
+          IntPtr cPtr = ModelPINVOKE.BoltList_getitem(swigCPtr, index);
+          Bolt ret = (cPtr == IntPtr.Zero) ? null : new Bolt(cPtr, true);
+          if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
+        }
+    }
+
+}
