@@ -8,7 +8,166 @@ using DormeNex.SDS2.Python;
 
 partial class ModelPINVOKE {
 
+  /// <summary>
+  /// Maps native error raising onto .NET exception types: native code calls one of these delegates,
+  /// which records the exception as pending on the calling thread, and the managed wrapper throws
+  /// it once the P/Invoke call has returned.
+  /// </summary>
+  protected class SWIGExceptionHelper {
+
+    public delegate void SWIGExceptionDelegate(string message);
+    public delegate void SWIGExceptionArgumentDelegate(string message, string paramName);
+
+    /// <summary>
+    /// The delegates are held in static fields so the garbage collector keeps them alive while
+    /// native code holds the function pointers.
+    /// </summary>
+    static SWIGExceptionDelegate applicationDelegate = new SWIGExceptionDelegate(SetPendingApplicationException);
+    static SWIGExceptionDelegate arithmeticDelegate = new SWIGExceptionDelegate(SetPendingArithmeticException);
+    static SWIGExceptionDelegate divideByZeroDelegate = new SWIGExceptionDelegate(SetPendingDivideByZeroException);
+    static SWIGExceptionDelegate indexOutOfRangeDelegate = new SWIGExceptionDelegate(SetPendingIndexOutOfRangeException);
+    static SWIGExceptionDelegate invalidCastDelegate = new SWIGExceptionDelegate(SetPendingInvalidCastException);
+    static SWIGExceptionDelegate invalidOperationDelegate = new SWIGExceptionDelegate(SetPendingInvalidOperationException);
+    static SWIGExceptionDelegate ioDelegate = new SWIGExceptionDelegate(SetPendingIOException);
+    static SWIGExceptionDelegate nullReferenceDelegate = new SWIGExceptionDelegate(SetPendingNullReferenceException);
+    static SWIGExceptionDelegate outOfMemoryDelegate = new SWIGExceptionDelegate(SetPendingOutOfMemoryException);
+    static SWIGExceptionDelegate overflowDelegate = new SWIGExceptionDelegate(SetPendingOverflowException);
+    static SWIGExceptionDelegate systemDelegate = new SWIGExceptionDelegate(SetPendingSystemException);
+
+    static SWIGExceptionArgumentDelegate argumentDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentException);
+    static SWIGExceptionArgumentDelegate argumentNullDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentNullException);
+    static SWIGExceptionArgumentDelegate argumentOutOfRangeDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentOutOfRangeException);
+
+    /// <summary>
+    /// The parameter order must match the native registration function exactly, because the
+    /// delegates are matched by position, not by name.
+    /// </summary>
+    [DllImport("sds2native", EntryPoint="SWIGRegisterExceptionCallbacks_Model")]
+    public static extern void SWIGRegisterExceptionCallbacks_Model(
+      SWIGExceptionDelegate applicationDelegate,
+      SWIGExceptionDelegate arithmeticDelegate,
+      SWIGExceptionDelegate divideByZeroDelegate,
+      SWIGExceptionDelegate indexOutOfRangeDelegate,
+      SWIGExceptionDelegate invalidCastDelegate,
+      SWIGExceptionDelegate invalidOperationDelegate,
+      SWIGExceptionDelegate ioDelegate,
+      SWIGExceptionDelegate nullReferenceDelegate,
+      SWIGExceptionDelegate outOfMemoryDelegate,
+      SWIGExceptionDelegate overflowDelegate,
+      SWIGExceptionDelegate systemExceptionDelegate,
+      SWIGExceptionArgumentDelegate argumentDelegate,
+      SWIGExceptionArgumentDelegate argumentNullDelegate,
+      SWIGExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    static void SetPendingApplicationException(string message) {
+      SWIGPendingException.Set(new global::System.ApplicationException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingArithmeticException(string message) {
+      SWIGPendingException.Set(new global::System.ArithmeticException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingDivideByZeroException(string message) {
+      SWIGPendingException.Set(new global::System.DivideByZeroException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingIndexOutOfRangeException(string message) {
+      SWIGPendingException.Set(new global::System.IndexOutOfRangeException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingInvalidCastException(string message) {
+      SWIGPendingException.Set(new global::System.InvalidCastException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingInvalidOperationException(string message) {
+      SWIGPendingException.Set(new global::System.InvalidOperationException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingIOException(string message) {
+      SWIGPendingException.Set(new global::System.IO.IOException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingNullReferenceException(string message) {
+      SWIGPendingException.Set(new global::System.NullReferenceException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingOutOfMemoryException(string message) {
+      SWIGPendingException.Set(new global::System.OutOfMemoryException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingOverflowException(string message) {
+      SWIGPendingException.Set(new global::System.OverflowException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingSystemException(string message) {
+      SWIGPendingException.Set(new global::System.SystemException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static void SetPendingArgumentException(string message, string paramName) {
+      SWIGPendingException.Set(new global::System.ArgumentException(message, paramName, SWIGPendingException.Retrieve()));
+    }
+
+    /// <summary>
+    /// ArgumentNullException and ArgumentOutOfRangeException have no constructor taking both a
+    /// parameter name and an inner exception, so the earlier pending exception is folded into the
+    /// message text instead.
+    /// </summary>
+    static void SetPendingArgumentNullException(string message, string paramName) {
+      global::System.Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.ToString();
+      SWIGPendingException.Set(new global::System.ArgumentNullException(paramName, message));
+    }
+
+    static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
+      global::System.Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.ToString();
+      SWIGPendingException.Set(new global::System.ArgumentOutOfRangeException(paramName, message));
+    }
+
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks_Model(
+        applicationDelegate,
+        arithmeticDelegate,
+        divideByZeroDelegate,
+        indexOutOfRangeDelegate,
+        invalidCastDelegate,
+        invalidOperationDelegate,
+        ioDelegate,
+        nullReferenceDelegate,
+        outOfMemoryDelegate,
+        overflowDelegate,
+        systemDelegate,
+        argumentDelegate,
+        argumentNullDelegate,
+        argumentOutOfRangeDelegate);
+    }
+  }
+
   public partial class SWIGPendingException {
+    [ThreadStatic]
+    private static global::System.Exception pendingException = null;
+    private static int numExceptionsPending = 0;
+    private static readonly object exceptionsLock = new object();
+
+    public static bool Pending {
+      get {
+        bool pending = false;
+        if (numExceptionsPending > 0)
+          if (pendingException != null)
+            pending = true;
+        return pending;
+      }
+    }
+
+    public static void Set(global::System.Exception e) {
+      if (pendingException != null)
+        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
+      pendingException = e;
+      lock (exceptionsLock) {
+        numExceptionsPending++;
+      }
+    }
+
     /// <summary>
     /// Takes the pending exception and clears it, so each native error is thrown once; the count is
     /// only lowered when an exception was actually taken.
@@ -359,6 +518,143 @@ partial class ModelPINVOKE {
       // string is kept as the traceback.
       SWIGPendingException.Set(new PythonException("Python threw an exception", traceback, new DynamicPython(new DynamicPythonImpl(arg1,true)), new DynamicPython(new DynamicPythonImpl(arg2,true))));
     }
+  }
+
+  protected static SWIGExceptionHelper swigExceptionHelper;
+  protected static SWIGStringHelper swigStringHelper;
+  static SWIGWStringHelper swigWStringHelper;
+  static JobNotOpenExceptionExceptionHelper jobNotOpenExceptionHelper;
+  static NotAddedExceptionExceptionHelper notAddedExceptionHelper;
+  static NotLicensedExceptionExceptionHelper notLicensedExceptionHelper;
+  static InvalidValueExceptionExceptionHelper invalidValueExceptionHelper;
+  static CustomPropertyMissingExceptionExceptionHelper customPropertyMissingExceptionHelper;
+  static CustomPropertyTypeMismatchExceptionExceptionHelper customPropertyTypeMismatchExceptionHelper;
+  static InvalidPolygonExceptionExceptionHelper invalidPolygonExceptionHelper;
+  static MaterialExceptionExceptionHelper materialExceptionHelper;
+  static NotLockedExceptionExceptionHelper notLockedExceptionHelper;
+  static InvalidOperationExceptionExceptionHelper invalidOperationExceptionHelper;
+  static InvalidHandleExceptionExceptionHelper invalidHandleExceptionHelper;
+  static PiecemarkExistsExceptionExceptionHelper piecemarkExistsExceptionHelper;
+  static NoProcessLicenseExceptionExceptionHelper noProcessLicenseExceptionHelper;
+  static ProgramExceptionExceptionHelper programExceptionHelper;
+  static PythonExceptionExceptionHelper pythonExceptionHelper;
+
+  /// <summary>
+  /// The engine is started first, so the callback registrations and every import below reach a
+  /// loaded native library; the helpers are created here, not by field initializers, because
+  /// those would run before this body.
+  /// </summary>
+  static ModelPINVOKE() {
+    SDS2Initializer.Run();
+    swigExceptionHelper = new SWIGExceptionHelper();
+    swigStringHelper = new SWIGStringHelper();
+    swigWStringHelper = new SWIGWStringHelper();
+    jobNotOpenExceptionHelper = new JobNotOpenExceptionExceptionHelper();
+    notAddedExceptionHelper = new NotAddedExceptionExceptionHelper();
+    notLicensedExceptionHelper = new NotLicensedExceptionExceptionHelper();
+    invalidValueExceptionHelper = new InvalidValueExceptionExceptionHelper();
+    customPropertyMissingExceptionHelper = new CustomPropertyMissingExceptionExceptionHelper();
+    customPropertyTypeMismatchExceptionHelper = new CustomPropertyTypeMismatchExceptionExceptionHelper();
+    invalidPolygonExceptionHelper = new InvalidPolygonExceptionExceptionHelper();
+    materialExceptionHelper = new MaterialExceptionExceptionHelper();
+    notLockedExceptionHelper = new NotLockedExceptionExceptionHelper();
+    invalidOperationExceptionHelper = new InvalidOperationExceptionExceptionHelper();
+    invalidHandleExceptionHelper = new InvalidHandleExceptionExceptionHelper();
+    piecemarkExistsExceptionHelper = new PiecemarkExistsExceptionExceptionHelper();
+    noProcessLicenseExceptionHelper = new NoProcessLicenseExceptionExceptionHelper();
+    programExceptionHelper = new ProgramExceptionExceptionHelper();
+    pythonExceptionHelper = new PythonExceptionExceptionHelper();
+  }
+
+  /// <summary>
+  /// The class of each position the native type id can name, base first; only typeof, so the lists
+  /// can be read without loading the engine.
+  /// </summary>
+  internal static class InternalTypeLists {
+    internal static readonly global::System.Type[] Component = { typeof(Component), typeof(ConnectionComponent), typeof(PythonComponent), typeof(StairConnection) };
+    internal static readonly global::System.Type[] ConnectionSpecification = { typeof(ConnectionSpecification), typeof(BentPlateSpecification), typeof(ClipAngleSpecification), typeof(ColumnAutoBaseCapPlateSpecification), typeof(EndPlateSpecification), typeof(FlushFramedShearSpecification), typeof(FullyWeldedSpecification), typeof(HorzBracePlateSpecification), typeof(SeatedSpecification), typeof(ShearTabSpecification), typeof(SplicePlateSpecification), typeof(UserDefinedSpecification), typeof(VertBracePlateSpecification) };
+    internal static readonly global::System.Type[] FlangeCutOperation = { typeof(FlangeCutOperation), typeof(ClipFlange), typeof(CopeFieldWeldN1FEMA), typeof(CopeFieldWeldN3), typeof(CopeFieldWeldN3Standard), typeof(CopePlain), typeof(CopeShopWeldN1FEMA), typeof(CutFlangeFlush), typeof(CutFlangeWidth), typeof(NotchFlange), typeof(NotchWeb), typeof(SeismicCopeFieldWeld), typeof(SeismicCopeShopWeld) };
+    internal static readonly global::System.Type[] Lockable = { typeof(Lockable), typeof(LockableAttachToMember), typeof(LockableBasePlateWeldInner), typeof(LockableBasePlateWeldOuter), typeof(LockableBasePlateWeldWithGroove), typeof(LockableBasePlateWeldWithoutGroove), typeof(LockableBeamExtensionPlateWeldType), typeof(LockableBool), typeof(LockableBraceFillLocation), typeof(LockableCutLocation), typeof(LockableDouble), typeof(LockableEndCutType), typeof(LockableHoleType), typeof(LockableInt), typeof(LockablePlateSide), typeof(LockableShearWeldType), typeof(LockableSpacing), typeof(LockableSteelGrade), typeof(LockableStiffClip), typeof(LockableThreadDirection) };
+    internal static readonly global::System.Type[] Material = { typeof(Material), typeof(BoltMaterial), typeof(Decking), typeof(FlatBar), typeof(Grating), typeof(GratingTread), typeof(Plate), typeof(BentPlateLayout), typeof(RectangularPlate), typeof(RolledPlate), typeof(RoundPlate), typeof(PythonMaterial), typeof(Rail), typeof(RectangularPlateEnd), typeof(ReferenceObjectAreaLayout), typeof(ReferenceObjectPerimeterLayout), typeof(RoundBar), typeof(ShapeMaterial), typeof(Clevis), typeof(RolledShapeMaterial), typeof(Angle), typeof(Channel), typeof(ColdFormedChannel), typeof(ColdFormedZ), typeof(Pipe), typeof(SFlange), typeof(STee), typeof(Tube), typeof(WTee), typeof(WeldedBox), typeof(WeldedWideFlange), typeof(WideFlange), typeof(Turnbuckle), typeof(ShearOrThreadedStud), typeof(StandardPart), typeof(TurnedShellLayout), typeof(TurnedSolidLayout) };
+    internal static readonly global::System.Type[] MemberBrief = { typeof(MemberBrief), typeof(Member), typeof(Beam), typeof(Column), typeof(Girt), typeof(HorizontalBrace), typeof(Joist), typeof(LegacyMiscellaneous), typeof(Miscellaneous), typeof(MiscellaneousBentPlate), typeof(MiscellaneousBentPlateLayout), typeof(MiscellaneousClevis), typeof(MiscellaneousDecking), typeof(MiscellaneousFlatBar), typeof(MiscellaneousFlatPlateLayout), typeof(MiscellaneousGrating), typeof(MiscellaneousGratingTread), typeof(MiscellaneousRectangularPlate), typeof(MiscellaneousRolledPlate), typeof(MiscellaneousRolledShape), typeof(MiscellaneousRoundBar), typeof(MiscellaneousRoundPlate), typeof(MiscellaneousShearOrThreadedStud), typeof(MiscellaneousSquareBar), typeof(MiscellaneousTurnbuckle), typeof(Purlin), typeof(PythonMember), typeof(Stair), typeof(VerticalBrace) };
+    internal static readonly global::System.Type[] MemberEndBrief = { typeof(MemberEnd), typeof(BeamEnd), typeof(ColumnEnd), typeof(HorizontalBraceEnd) };
+    internal static readonly global::System.Type[] PlateCutOperation = { typeof(PlateCutOperation), typeof(ClipPlate) };
+    internal static readonly global::System.Type[] StairConnectionAttachmentSpecification = { typeof(StairConnectionAttachmentSpecification), typeof(StairConnectionAttachmentBolted), typeof(StairConnectionAttachmentWelded) };
+    internal static readonly global::System.Type[] StairConnectionSpecification = { typeof(StairConnectionSpecification), typeof(StairConnectionClipAngle), typeof(StairConnectionFloorClip), typeof(StairConnectionPlainEnd), typeof(StairConnectionShearPlate) };
+  }
+
+  internal static Component API2__Model__Component_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__Component_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (Component)global::System.Activator.CreateInstance(InternalTypeLists.Component[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static ConnectionSpecification API2__Model__ConnectionSpecification_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__ConnectionSpecification_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (ConnectionSpecification)global::System.Activator.CreateInstance(InternalTypeLists.ConnectionSpecification[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static FlangeCutOperation API2__Model__FlangeCutOperation_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__FlangeCutOperation_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (FlangeCutOperation)global::System.Activator.CreateInstance(InternalTypeLists.FlangeCutOperation[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static Lockable API2__Model__Lockable_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__Lockable_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (Lockable)global::System.Activator.CreateInstance(InternalTypeLists.Lockable[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static Material API2__Model__Material_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__Material_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (Material)global::System.Activator.CreateInstance(InternalTypeLists.Material[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static MemberBrief API2__Model__MemberBrief_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__MemberBrief_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (MemberBrief)global::System.Activator.CreateInstance(InternalTypeLists.MemberBrief[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  /// <summary>
+  /// Typed as MemberEnd, because member end lists assign the result to MemberEnd; MemberEnd derives
+  /// from MemberEndBrief, so the MemberEndBrief sites take it as well.
+  /// </summary>
+  internal static MemberEnd API2__Model__MemberEndBrief_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__MemberEndBrief_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (MemberEnd)global::System.Activator.CreateInstance(InternalTypeLists.MemberEndBrief[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static PlateCutOperation API2__Model__PlateCutOperation_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__PlateCutOperation_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (PlateCutOperation)global::System.Activator.CreateInstance(InternalTypeLists.PlateCutOperation[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static StairConnectionAttachmentSpecification API2__Model__StairConnectionAttachmentSpecification_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__StairConnectionAttachmentSpecification_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (StairConnectionAttachmentSpecification)global::System.Activator.CreateInstance(InternalTypeLists.StairConnectionAttachmentSpecification[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
+  }
+
+  internal static StairConnectionSpecification API2__Model__StairConnectionSpecification_InstantiateDerived(IntPtr cPtr, bool owner) {
+    if (cPtr == IntPtr.Zero) return null;
+    long id = GetAPI2__Model__StairConnectionSpecification_InternalTypeList(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
+    if (SWIGPendingException.Pending) throw SWIGPendingException.Retrieve();
+    return (StairConnectionSpecification)global::System.Activator.CreateInstance(InternalTypeLists.StairConnectionSpecification[id], global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new object[] { cPtr, owner }, null);
   }
 
   [DllImport("sds2native", EntryPoint="CSharp_DormeNex_SDS2_Model_Angle_GetAvailableSteelGrades")]
