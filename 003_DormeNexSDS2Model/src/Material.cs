@@ -732,7 +732,7 @@ public class Material {
     get { return (MaterialSurfaceFinish)SurfaceFinish.SetupIndex; }
     set {
       // Setting this needs the current job, because the finish list comes from the job setup.
-      Setup.Job job = Setup.Job.Get();
+      DormeNex.SDS2.Setup.Job job = DormeNex.SDS2.Setup.Job.Get();
       SurfaceFinishList finishes = job.GetSurfaceFinishes();
       // The enum value is used as an index into the job's finish list and then assigned through
       // the SurfaceFinish property.

@@ -131,7 +131,7 @@ namespace DormeNex.SDS2.Model
 
         private MemberEnd getitem(int index) {
           IntPtr cPtr = ModelPINVOKE.VerticalBraceEndList_getitem(swigCPtr, index);
-          MemberEnd ret = (MemberEnd)ModelPINVOKE.API2__Model__MemberEndBrief_InstantiateDerived(cPtr, true);
+          MemberEnd ret = ModelPINVOKE.API2__Model__MemberEndBrief_InstantiateDerived(cPtr, true);
           if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
