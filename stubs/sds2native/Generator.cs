@@ -8,7 +8,8 @@
 //   arguments are part of the key); an object-valued getter with nothing stored makes, stores and
 //   returns an object;
 //   the vector methods of a list class (one with X_getitem) keep a real list;
-//   GetAPI2__<P>__<B>_InternalTypeList: index of new_X's X in <P>PINVOKE.InternalTypeLists.<B>, else B's;
+//   GetAPI2__<P>__<B>_InternalTypeList: index of new_X's X in <P>PINVOKE.InternalTypeLists.<B>, else B's
+//   (the list's first, which is the helper's base, where B is not in it);
 //   the callback registrations are stored per part; the Python imports go to python.c;
 //   sds2_dll_main and everything else return 0, false, null or "".
 using System;
@@ -181,7 +182,7 @@ namespace Sds2Native
             if (typeList.Success && typeLists.TryGetValue(import.Part + "." + typeList.Groups[1].Value, out names))
             {
                 return "    static const char *const names[] = { " + string.Join(", ", names.Select(n => "\"" + n + "\"")) + " };\n"
-                    + "    return sv_type_index(a0, names, " + names.Length + ", " + Array.IndexOf(names, typeList.Groups[1].Value) + ");\n";
+                    + "    return sv_type_index(a0, names, " + names.Length + ", " + Math.Max(0, Array.IndexOf(names, typeList.Groups[1].Value)) + ");\n";
             }
 
             string bare = Regex.Replace(name, @"__SWIG_\d+$", "");
