@@ -14,7 +14,7 @@ public class MemberEnd : MemberEndBrief {
     swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
-  internal static new global::System.Runtime.InteropServices.HandleRef getCPtr(MemberEnd obj) {
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(MemberEnd obj) {
     return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 

@@ -4,9 +4,9 @@
 // that hands on to runtime.c by the rules of the import's name and signature:
 //   new_X makes an object, storing its named arguments, or copying the one object it is given;
 //   delete_X does nothing; an upcast returns its argument;
-//   X_GetP/X_SetP (P may be empty) and X_P_get/X_P_set store and return P per object (extra
-//   arguments are part of the key); an object-valued getter with nothing stored makes, stores and
-//   returns an object;
+//   X_GetP/X_SetP (P may be empty; X_FindP reads as X_GetP) and X_P_get/X_P_set store and return
+//   P per object (extra arguments are part of the key); an object-valued getter with nothing
+//   stored makes, stores and returns an object;
 //   the vector methods of a list class (one with X_getitem) keep a real list;
 //   GetAPI2__<P>__<B>_InternalTypeList: index of new_X's X in <P>PINVOKE.InternalTypeLists.<B>, else B's
 //   (the list's first, which is the helper's base, where B is not in it);
@@ -186,10 +186,10 @@ namespace Sds2Native
             }
 
             string bare = Regex.Replace(name, @"__SWIG_\d+$", "");
-            Match property = Regex.Match(bare, @"^([A-Za-z0-9]+)_(?:(Get|Set)(\w*)|(\w+)_(get|set))$");
+            Match property = Regex.Match(bare, @"^([A-Za-z0-9]+)_(?:(Get|Set|Find)(\w*)|(\w+)_(get|set))$");
             if (property.Success)
             {
-                bool getter = property.Groups[2].Value == "Get" || property.Groups[5].Value == "get";
+                bool getter = property.Groups[2].Value != "Set" && property.Groups[5].Value != "set";
                 string key = (property.Groups[3].Success ? property.Groups[3].Value : property.Groups[4].Value).ToLowerInvariant();
                 bool isStatic = ps.Length == 0 || Kind(ps[0].ParameterType) != "SV_POINTER";
                 string self = isStatic ? "sv_root()" : "a0";

@@ -14,10 +14,9 @@ namespace Program.Tests
         [Fact]
         public void JobTransactionsAndMemberHandlesRunThroughTheEngine()
         {
-            Identifier defaultJob = Job.Default;
-            Assert.NotNull(defaultJob);
-            // The stand-in answers FindJob with no job, so the transactions below run on none.
-            Job job = Job.FindJob(defaultJob);
+            Job job = Job.FindJob(Job.Default);
+            Assert.NotNull(job);
+            Assert.Empty(job.Members);
 
             MemberHandle first = new BoltHandle(null, null).Member;
             MemberHandle second = new BoltHandle(null, null).Member;
@@ -33,7 +32,7 @@ namespace Program.Tests
                 {
                     write.Add(member);
                 }
-                write.Commit();
+                Assert.True(write.Commit());
             }
 
             Assert.Equal(2, members.Count);
