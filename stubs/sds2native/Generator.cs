@@ -8,6 +8,7 @@
 //   P per object (extra arguments are part of the key); an object-valued getter with nothing
 //   stored makes, stores and returns an object;
 //   the vector methods of a list class (one with X_getitem) keep a real list;
+//   X_Equals answers whether its two arguments are the same object;
 //   GetAPI2__<P>__<B>_InternalTypeList: index of new_X's X in <P>PINVOKE.InternalTypeLists.<B>, else B's
 //   (the list's first, which is the helper's base, where B is not in it);
 //   the callback registrations are stored per part; the Python imports go to python.c;
@@ -175,6 +176,11 @@ namespace Sds2Native
                 }
                 return "    sv_value r = sv_list_op(" + part + ", \"" + op + "\", " + self + ", " + v + ", " + other + ", " + index + ", " + count + ");\n"
                     + Return(ret, "r");
+            }
+
+            if (name.EndsWith("_Equals") && ps.Length == 2 && Kind(ps[0].ParameterType) == "SV_POINTER" && Kind(ps[1].ParameterType) == "SV_POINTER")
+            {
+                return "    return a0 == a1;\n";
             }
 
             Match typeList = Regex.Match(name, @"^GetAPI2__\w+?__(\w+)_InternalTypeList$");

@@ -69,17 +69,15 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void HandlesAreUnequalToNullAndToOtherKindsWithoutAskingTheEngine()
+        public void HandlesAreEqualWhenTheEngineSaysAndNeverToNullOrAnotherKind()
         {
             BoltHandle bolt = new BoltHandle(null, null);
             HoleHandle hole = new HoleHandle(null, 3);
 
-            Assert.False(bolt.Equals(null));
-            Assert.False(bolt.Equals(hole));
-            Assert.False(bolt.Equals("bolt"));
-            Assert.False(hole.Equals(null));
-            Assert.False(hole.Equals(bolt));
-            Assert.False(hole.Equals(3));
+            Assert.True(bolt.Equals(bolt) && hole.Equals(hole));
+            Assert.False(bolt.Equals(new BoltHandle(null, null)) || hole.Equals(new HoleHandle(null, 3)));
+            Assert.False(bolt.Equals(null) || bolt.Equals(hole) || bolt.Equals("bolt"));
+            Assert.False(hole.Equals(null) || hole.Equals(bolt) || hole.Equals(3));
         }
     }
 }

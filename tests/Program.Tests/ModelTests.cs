@@ -82,13 +82,11 @@ namespace Program.Tests
             MaterialUse use = MaterialUse.ShearPlate;
             MaterialUse none = null;
 
+            Assert.True(line.Equals(line) && view.Equals(view) && use.Equals(use));
+            Assert.False(view.Equals(new View()) || use.Equals(new MaterialUse(use)));
             Assert.False(line.Equals(null) || line.Equals(view));
             Assert.False(view.Equals(null) || view.Equals(use));
             Assert.False(use.Equals(null) || use.Equals(MaterialUse.ID.ShearPlate) || use == none || none == use);
-            Assert.True(none == null && use != none);
-            // Two objects are equal only when the engine says so, never by reference; the stand-in engine matches none.
-            Assert.False(line.Equals(line) || view.Equals(view) || use.Equals(use));
-            Assert.True(use != MaterialUse.ShearPlate);
         }
     }
 }
