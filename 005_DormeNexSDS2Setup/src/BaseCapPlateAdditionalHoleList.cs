@@ -16,10 +16,6 @@ public class BaseCapPlateAdditionalHoleList : IEnumerable<BaseCapPlateAdditional
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public BaseCapPlateAdditionalHoleList() : this(SetupPINVOKE.new_BaseCapPlateAdditionalHoleList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(BaseCapPlateAdditionalHoleList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class BaseCapPlateList : IEnumerable<BaseCapPlate> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public BaseCapPlateList() : this(SetupPINVOKE.new_BaseCapPlateList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(BaseCapPlateList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class ColdFormedBendList : IEnumerable<ColdFormedBend> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public ColdFormedBendList() : this(SetupPINVOKE.new_ColdFormedBendList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(ColdFormedBendList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

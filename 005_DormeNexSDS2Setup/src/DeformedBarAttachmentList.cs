@@ -16,10 +16,6 @@ public class DeformedBarAttachmentList : IEnumerable<DeformedBarAttachment> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public DeformedBarAttachmentList() : this(SetupPINVOKE.new_DeformedBarAttachmentList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(DeformedBarAttachmentList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class EmbedEndList : IEnumerable<EmbedEnd> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public EmbedEndList() : this(SetupPINVOKE.new_EmbedEndList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(EmbedEndList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

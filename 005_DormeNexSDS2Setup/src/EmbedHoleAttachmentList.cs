@@ -16,10 +16,6 @@ public class EmbedHoleAttachmentList : IEnumerable<EmbedHoleAttachment> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public EmbedHoleAttachmentList() : this(SetupPINVOKE.new_EmbedHoleAttachmentList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(EmbedHoleAttachmentList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

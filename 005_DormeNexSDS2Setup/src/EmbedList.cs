@@ -16,10 +16,6 @@ public class EmbedList : IEnumerable<Embed> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public EmbedList() : this(SetupPINVOKE.new_EmbedList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(EmbedList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class EmbedStudAttachmentList : IEnumerable<EmbedStudAttachment> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public EmbedStudAttachmentList() : this(SetupPINVOKE.new_EmbedStudAttachmentList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(EmbedStudAttachmentList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

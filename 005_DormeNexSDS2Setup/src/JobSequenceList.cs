@@ -16,10 +16,6 @@ public class JobSequenceList : IEnumerable<JobSequence> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public JobSequenceList() : this(SetupPINVOKE.new_JobSequenceList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(JobSequenceList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

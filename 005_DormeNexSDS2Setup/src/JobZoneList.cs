@@ -16,10 +16,6 @@ public class JobZoneList : IEnumerable<JobZone> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public JobZoneList() : this(SetupPINVOKE.new_JobZoneList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(JobZoneList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class MaterialUsageList : IEnumerable<MaterialUsage> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public MaterialUsageList() : this(SetupPINVOKE.new_MaterialUsageList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(MaterialUsageList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class MemberRevisionList : IEnumerable<MemberRevision> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public MemberRevisionList() : this(SetupPINVOKE.new_MemberRevisionList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(MemberRevisionList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class NamedColorList : IEnumerable<NamedColor> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public NamedColorList() : this(SetupPINVOKE.new_NamedColorList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(NamedColorList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class RoutingDefinitionTableList : IEnumerable<RoutingDefinition> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public RoutingDefinitionTableList() : this(SetupPINVOKE.new_RoutingDefinitionTableList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(RoutingDefinitionTableList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

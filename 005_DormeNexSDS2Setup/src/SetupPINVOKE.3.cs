@@ -5,9 +5,6 @@ using System.Runtime.InteropServices;
 
 partial class SetupPINVOKE {
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_BaseCapPlateAdditionalHoleList__SWIG_0")]
-  public static extern IntPtr new_BaseCapPlateAdditionalHoleList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_BaseCapPlateAdditionalHoleList")]
   public static extern void delete_BaseCapPlateAdditionalHoleList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -16,9 +13,6 @@ partial class SetupPINVOKE {
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_BaseCapPlateAdditionalHoleList_getitem")]
   public static extern IntPtr BaseCapPlateAdditionalHoleList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_BaseCapPlateList__SWIG_0")]
-  public static extern IntPtr new_BaseCapPlateList__SWIG_0();
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_BaseCapPlateList")]
   public static extern void delete_BaseCapPlateList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -89,9 +83,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_ColdFormedBend")]
   public static extern void delete_ColdFormedBend(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_ColdFormedBendList__SWIG_0")]
-  public static extern IntPtr new_ColdFormedBendList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_ColdFormedBendList")]
   public static extern void delete_ColdFormedBendList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -128,9 +119,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_DeformedBarAttachmentEnd_GetHashCode")]
   public static extern int DeformedBarAttachmentEnd_GetHashCode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_DeformedBarAttachmentList__SWIG_0")]
-  public static extern IntPtr new_DeformedBarAttachmentList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_DeformedBarAttachmentList")]
   public static extern void delete_DeformedBarAttachmentList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -139,9 +127,6 @@ partial class SetupPINVOKE {
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_DeformedBarAttachmentList_getitem")]
   public static extern IntPtr DeformedBarAttachmentList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_EmbedEndList__SWIG_0")]
-  public static extern IntPtr new_EmbedEndList__SWIG_0();
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_EmbedEndList")]
   public static extern void delete_EmbedEndList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -152,9 +137,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_EmbedEndList_getitem")]
   public static extern IntPtr EmbedEndList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_EmbedHoleAttachmentList__SWIG_0")]
-  public static extern IntPtr new_EmbedHoleAttachmentList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_EmbedHoleAttachmentList")]
   public static extern void delete_EmbedHoleAttachmentList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -163,9 +145,6 @@ partial class SetupPINVOKE {
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_EmbedHoleAttachmentList_getitem")]
   public static extern IntPtr EmbedHoleAttachmentList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_EmbedList__SWIG_0")]
-  public static extern IntPtr new_EmbedList__SWIG_0();
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_EmbedList")]
   public static extern void delete_EmbedList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -182,9 +161,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_EmbedStudAttachment_GetHashCode")]
   public static extern int EmbedStudAttachment_GetHashCode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_EmbedStudAttachmentList__SWIG_0")]
-  public static extern IntPtr new_EmbedStudAttachmentList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_EmbedStudAttachmentList")]
   public static extern void delete_EmbedStudAttachmentList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -200,9 +176,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_JobSequence_GetHashCode")]
   public static extern int JobSequence_GetHashCode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_JobSequenceList__SWIG_0")]
-  public static extern IntPtr new_JobSequenceList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_JobSequenceList")]
   public static extern void delete_JobSequenceList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -211,9 +184,6 @@ partial class SetupPINVOKE {
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_JobSequenceList_getitem")]
   public static extern IntPtr JobSequenceList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_JobZoneList__SWIG_0")]
-  public static extern IntPtr new_JobZoneList__SWIG_0();
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_JobZoneList")]
   public static extern void delete_JobZoneList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -236,9 +206,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_MaterialUsage")]
   public static extern void delete_MaterialUsage(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_MaterialUsageList__SWIG_0")]
-  public static extern IntPtr new_MaterialUsageList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_MaterialUsageList")]
   public static extern void delete_MaterialUsageList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -254,9 +221,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_MemberAnnotationDimensioningDefaults")]
   public static extern void delete_MemberAnnotationDimensioningDefaults(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_MemberRevisionList__SWIG_0")]
-  public static extern IntPtr new_MemberRevisionList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_MemberRevisionList")]
   public static extern void delete_MemberRevisionList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -265,9 +229,6 @@ partial class SetupPINVOKE {
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_MemberRevisionList_getitem")]
   public static extern IntPtr MemberRevisionList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_NamedColorList__SWIG_0")]
-  public static extern IntPtr new_NamedColorList__SWIG_0();
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_NamedColorList")]
   public static extern void delete_NamedColorList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -290,9 +251,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_RoutingDefinition_GetHashCode")]
   public static extern int RoutingDefinition_GetHashCode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_RoutingDefinitionTableList__SWIG_0")]
-  public static extern IntPtr new_RoutingDefinitionTableList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_RoutingDefinitionTableList")]
   public static extern void delete_RoutingDefinitionTableList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -301,9 +259,6 @@ partial class SetupPINVOKE {
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_RoutingDefinitionTableList_getitem")]
   public static extern IntPtr RoutingDefinitionTableList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_StairTreadList__SWIG_0")]
-  public static extern IntPtr new_StairTreadList__SWIG_0();
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_StairTreadList")]
   public static extern void delete_StairTreadList(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -320,9 +275,6 @@ partial class SetupPINVOKE {
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_SteelGrade_GetHashCode")]
   public static extern int SteelGrade_GetHashCode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_SteelGradeList__SWIG_0")]
-  public static extern IntPtr new_SteelGradeList__SWIG_0();
-
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_SteelGradeList")]
   public static extern void delete_SteelGradeList(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -331,9 +283,6 @@ partial class SetupPINVOKE {
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_SteelGradeList_getitem")]
   public static extern IntPtr SteelGradeList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_DormeNex_SDS2_Setup_new_SurfaceFinishList__SWIG_0")]
-  public static extern IntPtr new_SurfaceFinishList__SWIG_0();
 
   [DllImport("SDS2.Setup.dll", EntryPoint="CSharp_delete_SurfaceFinishList")]
   public static extern void delete_SurfaceFinishList(global::System.Runtime.InteropServices.HandleRef jarg1);

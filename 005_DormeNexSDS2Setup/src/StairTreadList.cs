@@ -16,10 +16,6 @@ public class StairTreadList : IEnumerable<StairTread> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public StairTreadList() : this(SetupPINVOKE.new_StairTreadList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(StairTreadList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class SteelGradeList : IEnumerable<SteelGrade> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public SteelGradeList() : this(SetupPINVOKE.new_SteelGradeList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(SteelGradeList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -16,10 +16,6 @@ public class SurfaceFinishList : IEnumerable<SurfaceFinish> {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public SurfaceFinishList() : this(SetupPINVOKE.new_SurfaceFinishList__SWIG_0(), true) {
-    if (SetupPINVOKE.SWIGPendingException.Pending) throw SetupPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   internal static HandleRef getCPtr(SurfaceFinishList obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
