@@ -18,6 +18,7 @@ typedef struct {
 typedef struct {
     unsigned magic;
     const char *made_as;
+    void *owner;
     sv_prop *props;
     size_t nprops;
     sv_value *items;
@@ -80,6 +81,21 @@ static sv_object *object(void *p)
 {
     sv_object *o = p;
     return o && o->magic == SV_MAGIC ? o : NULL;
+}
+
+void sv_own(void *handle, void *owner)
+{
+    sv_object *o = object(handle);
+    pthread_mutex_lock(&lock);
+    if (o && !o->owner)
+        o->owner = owner;
+    pthread_mutex_unlock(&lock);
+}
+
+void *sv_owner(void *handle)
+{
+    sv_object *o = object(handle);
+    return o ? o->owner : NULL;
 }
 
 int64_t sv_type_index(void *self, const char *const *names, int count, int64_t fallback)
@@ -238,7 +254,7 @@ sv_value sv_list_op(const char *part, const char *op, void *self, sv_value v, vo
     return result;
 }
 
-sv_value sv_prop_get(const char *part, void *self, const char *key, int kind)
+sv_value sv_prop_get(const char *part, void *self, const char *key, int kind, const char *made_as)
 {
     sv_value none = { SV_NONE, 0, 0, "", NULL };
     sv_object *o = object(self);
@@ -251,6 +267,7 @@ sv_value sv_prop_get(const char *part, void *self, const char *key, int kind)
     sv_value v = p ? p->value : none;
     if (!p && kind == SV_POINTER) {
         v = sv_pointer(sv_new());
+        sv_made_as(v.p, made_as);
         set(o, key, v);
     }
     pthread_mutex_unlock(&lock);
@@ -267,6 +284,29 @@ void sv_prop_set(const char *part, void *self, const char *key, sv_value v)
     pthread_mutex_lock(&lock);
     set(o, key, v);
     pthread_mutex_unlock(&lock);
+}
+
+void *sv_arithmetic(const char *part, void *self, const char *made_as, char op, double v, char kind)
+{
+    sv_value a = sv_prop_get(part, self, "value", SV_DOUBLE, NULL), r;
+    if (!object(self))
+        return NULL;
+    if (kind == 'd') {
+        double x = a.kind == SV_NONE ? 0 : a.d;
+        r = sv_double(op == '+' ? x + v : op == '-' ? x - v : op == '*' ? x * v : x / v);
+    } else {
+        int64_t x = a.kind == SV_NONE ? 0 : a.i, y = (int64_t)v;
+        if (op == '/' && y == 0) {
+            sv_raise(part, SV_DIVIDE_BY_ZERO, "Attempted to divide by zero.", NULL);
+            return NULL;
+        }
+        int64_t n = op == '+' ? x + y : op == '-' ? x - y : op == '*' ? x * y : x / y;
+        r = sv_int(kind == 'b' ? n != 0 : n);
+    }
+    void *o = sv_new();
+    sv_made_as(o, made_as);
+    sv_prop_set(part, o, "value", r);
+    return o;
 }
 
 void sv_register_callback(const char *name, void *callback)

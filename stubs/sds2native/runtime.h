@@ -36,14 +36,21 @@ void *sv_new(void);
 void sv_made_as(void *self, const char *name);
 int64_t sv_type_index(void *self, const char *const *names, int count, int64_t fallback);
 void *sv_root(void);
+/* The object a handle was read from (NULL for a handle no object gave). */
+void sv_own(void *handle, void *owner);
+void *sv_owner(void *handle);
 void sv_copy(void *to, void *from);
 char *sv_strdup(const char *s);
 
 /* The vector methods and the stored values of SWIG's wrappers; both raise through the part's
  * callbacks (NullReference for a null object, ArgumentOutOfRange for an index out of range). */
 sv_value sv_list_op(const char *part, const char *op, void *self, sv_value v, void *other, int64_t index, int64_t count);
-sv_value sv_prop_get(const char *part, void *self, const char *key, int kind);
+sv_value sv_prop_get(const char *part, void *self, const char *key, int kind, const char *made_as);
 void sv_prop_set(const char *part, void *self, const char *key, sv_value v);
+/* A new object made as made_as whose "value" is self's combined with v by op ('+', '-', '*', '/'),
+ * kept as kind ('d' double, 'i' integer, 'b' bool); an integer or bool division by zero raises
+ * DivideByZero. */
+void *sv_arithmetic(const char *part, void *self, const char *made_as, char op, double v, char kind);
 
 void sv_register_exceptions(const char *part, void **callbacks, int count);
 void sv_register_callback(const char *name, void *callback);

@@ -51,6 +51,8 @@ namespace Program.Tests
 
                 Assert.False(result.TransactionFailed);
                 Assert.True(result);
+                Assert.Equal((TransactionFailureCode.None, ""), (result.Code, result.Reason));
+                Assert.Equal((TransactionFailureCode.None, ""), ((TransactionFailureCode)result, (string)result));
             }
 
             TransactionFailure none = null;

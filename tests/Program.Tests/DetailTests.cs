@@ -35,6 +35,10 @@ namespace Program.Tests
             Assert.Equal(("Tower", "T-7", "Lyon"), (transmittal.ProjectName, transmittal.TransmittalNumber, transmittal.City));
             Assert.Equal(("Fabricator", "shop@example.com"), (transmittal.To.Company, transmittal.To.Email));
             Assert.Equal("Detailer", transmittal.From.Company);
+
+            // The stand-in renders nothing, so no PDF comes back.
+            Assert.Null(first.CreatePDF());
+            Assert.Empty(transmittal.GeneratePDFs());
         }
 
         [Fact]

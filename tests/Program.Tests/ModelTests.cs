@@ -17,6 +17,7 @@ namespace Program.Tests
         {
             Beam beam = new Beam { MemberDescription = "B1", Rotation = 90, RollType = RollType.Camber, IsDoubleMaterial = true };
             Assert.Equal(("B1", 90.0, RollType.Camber, true), (beam.MemberDescription, beam.Rotation, beam.RollType, beam.IsDoubleMaterial));
+            Assert.Equal("B1", Assert.IsType<Beam>(Member.Get(beam.Handle)).MemberDescription);
 
             beam.GetMaterial().Add(new RectangularPlate { Description = "cap plate", Usage = "STOCK" });
             MaterialList material = beam.GetMaterial();
@@ -33,6 +34,16 @@ namespace Program.Tests
             hole.HoleType = HoleType.ShortSlot;
             hole.Length = 1.25;
             Assert.Equal((HoleType.ShortSlot, 1.25), (hole.HoleType, hole.Length));
+        }
+
+        [Fact]
+        public void LockableOperatorsMakeANewValueAndIntegerDivisionByZeroThrows()
+        {
+            LockableDouble length = 2.5;
+            LockableDouble longer = length + 1.5;
+            Assert.Equal((4.0, 2.5), (longer.Value, length.Value));
+            Assert.Equal(3, (new LockableInt(7) / 2).Value);
+            Assert.Throws<DivideByZeroException>(() => new LockableInt(7) / 0);
         }
 
         [Fact]
