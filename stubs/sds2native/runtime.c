@@ -292,10 +292,10 @@ void *sv_arithmetic(const char *part, void *self, const char *made_as, char op, 
     if (!object(self))
         return NULL;
     if (kind == 'd') {
-        double x = a.kind == SV_NONE ? 0 : a.d;
+        double x = a.d;
         r = sv_double(op == '+' ? x + v : op == '-' ? x - v : op == '*' ? x * v : x / v);
     } else {
-        int64_t x = a.kind == SV_NONE ? 0 : a.i, y = (int64_t)v;
+        int64_t x = a.i, y = (int64_t)v;
         if (op == '/' && y == 0) {
             sv_raise(part, SV_DIVIDE_BY_ZERO, "Attempted to divide by zero.", NULL);
             return NULL;
