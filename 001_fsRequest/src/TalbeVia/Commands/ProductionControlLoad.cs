@@ -95,7 +95,7 @@ namespace TalbeVia.Commands
 
             Dictionary<string,string> retDict = new Dictionary<string,string>();
             var temploads = Response.ProductionControlLoad_Get;
-            if(temploads != null)
+            if(temploads != null && temploads.Count > 0)
             {
                 // Only the first Get result is read, matching the single production control ID
                 // that was requested.
@@ -139,10 +139,11 @@ namespace TalbeVia.Commands
                 }
             }
 
-            var temploads = Response.ProductionControlLoad_Get[0];
+            var temploads = (Response.ProductionControlLoad_Get != null && Response.ProductionControlLoad_Get.Count > 0) ? Response.ProductionControlLoad_Get[0] : null;
             if (temploads != null)
             {
                 var rd = temploads.ResultData;
+                if (rd != null && rd.ProductionControlLoad != null)
                 foreach (var t in rd.ProductionControlLoad)
                 {
                     if (t.ProductionControlLoadID == prodControlLoadID)
@@ -265,8 +266,14 @@ namespace TalbeVia.Commands
                 var tempwhys = Response.ProductionControlLoad_InputOptions_Get[0];
                 if (tempwhys != null)
                 {
+                    if (!string.IsNullOrEmpty(tempwhys.ErrorMessage))
+                    {
+                        why = tempwhys.ErrorMessage;
+                        return new List<fsresProductionControlLoadInputOptionsShippingDestinationGroup>();
+                    }
                     var rd = tempwhys;
-                    return rd.ResultData.InputOptions.ShippingDestinationGroup;
+                    if (rd.ResultData != null && rd.ResultData.InputOptions != null)
+                        return rd.ResultData.InputOptions.ShippingDestinationGroup;
                 }
 
                 why = "ProductionControlLoad InputOptions not found!";
