@@ -41,7 +41,7 @@ namespace TalbeVia.Commands
                 return ( Response.ProductionControlLoadRemaining_Get[0].ResultData );
             }
 
-            if (Response.ProductionControlLoadRemaining_Get[0].ErrorMessage != "") {
+            if (Response.ProductionControlLoadRemaining_Get.Count > 0 && Response.ProductionControlLoadRemaining_Get[0].ErrorMessage != "") {
                 why = Response.ProductionControlLoadRemaining_Get[0].ErrorMessage;
             }
 
