@@ -322,13 +322,13 @@ namespace fsResponse {
             set => this._parts = value;
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("Part", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Load", IsNullable=false)]
         public System.Collections.Generic.List<fsresGetInspectionTestSubjects_Load> Loads {
             get => this._loads;
             set => this._loads = value;
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("Part", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Employee", IsNullable=false)]
         public System.Collections.Generic.List<fsresGetInspectionTestSubjects_Employee> Employees {
             get => this._employees;
             set => this._employees = value;
