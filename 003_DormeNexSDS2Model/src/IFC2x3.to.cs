@@ -132,7 +132,7 @@ namespace DormeNex.SDS2.Model {
       if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
       // A zero data pointer inside the ByteArray means no output was produced, and null is
       // returned.
-      if (bytes.GetBytes() == global::System.IntPtr.Zero) { return null; }
+      if (bytes == null || bytes.GetBytes() == global::System.IntPtr.Zero) { return null; }
       // The bytes are copied into a managed array, so the result stays valid after the native
       // buffer is released. For example, a length of 2048 copies 2048 bytes.
       var array = new byte[bytes.GetLength()];
