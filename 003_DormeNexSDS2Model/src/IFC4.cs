@@ -69,10 +69,10 @@ public class IFC4 {
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
     ByteArray ret = (cPtr == IntPtr.Zero) ? null : new ByteArray(cPtr, true);
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
-    // A zero native pointer leaves ret null and throws NullReferenceException here. The ByteArray
+    // A zero native pointer leaves ret null, and null is returned here. The ByteArray
     // wrapper is not disposed here, so its native buffer is released only when that wrapper is
     // finalized.
-    if (ret.GetBytes() == IntPtr.Zero)
+    if (ret == null || ret.GetBytes() == IntPtr.Zero)
        return null;
     // The byte count comes from the native length; for example, a length of 2048 copies 2048
     // bytes.
