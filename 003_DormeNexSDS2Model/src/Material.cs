@@ -409,7 +409,7 @@ public class Material {
     DormeNex.SDS2.Primitives.Date retWrap = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
     // A day count of zero is the marker for no revision date, and it is returned as null.
-    if (retWrap.days_since_sds2_epoch == 0) {
+    if (retWrap == null || retWrap.days_since_sds2_epoch == 0) {
       return null;
     } else {
       // Native dates count days from this epoch, where day 1 is the epoch itself.
