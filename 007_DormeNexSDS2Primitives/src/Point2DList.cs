@@ -106,6 +106,7 @@ public class Point2DList : System.Collections.IEnumerable, System.Collections.Ge
   /// </summary>
   private Point2D getitemcopy(int index) {
     Point2D element = new Point2D(PrimitivesPINVOKE.Point2DList_getitemcopy(swigCPtr, index), true);
+    if (PrimitivesPINVOKE.SWIGPendingException.Pending) throw PrimitivesPINVOKE.SWIGPendingException.Retrieve();
     return element;
   }
 
@@ -115,6 +116,7 @@ public class Point2DList : System.Collections.IEnumerable, System.Collections.Ge
   /// </summary>
   private Point2D getitem(int index) {
     Point2D element = new Point2D(PrimitivesPINVOKE.Point2DList_getitem(swigCPtr, index), false);
+    if (PrimitivesPINVOKE.SWIGPendingException.Pending) throw PrimitivesPINVOKE.SWIGPendingException.Retrieve();
     return element;
   }
 
@@ -310,6 +312,7 @@ public class Point2DList : System.Collections.IEnumerable, System.Collections.Ge
     // A null native result gives null, not an empty list.
     IntPtr cPtr = PrimitivesPINVOKE.Point2DList_GetRange(swigCPtr, index, count);
     Point2DList ret = (cPtr == IntPtr.Zero) ? null : new Point2DList(cPtr, true);
+    if (PrimitivesPINVOKE.SWIGPendingException.Pending) throw PrimitivesPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -325,10 +328,12 @@ public class Point2DList : System.Collections.IEnumerable, System.Collections.Ge
 
   public void RemoveAt(int index) {
     PrimitivesPINVOKE.Point2DList_RemoveAt(swigCPtr, index);
+    if (PrimitivesPINVOKE.SWIGPendingException.Pending) throw PrimitivesPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void RemoveRange(int index, int count) {
     PrimitivesPINVOKE.Point2DList_RemoveRange(swigCPtr, index, count);
+    if (PrimitivesPINVOKE.SWIGPendingException.Pending) throw PrimitivesPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static Point2DList Repeat(Point2D value, int count) {
@@ -344,6 +349,7 @@ public class Point2DList : System.Collections.IEnumerable, System.Collections.Ge
 
   public void Reverse(int index, int count) {
     PrimitivesPINVOKE.Point2DList_Reverse__SWIG_1(swigCPtr, index, count);
+    if (PrimitivesPINVOKE.SWIGPendingException.Pending) throw PrimitivesPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetRange(int index, Point2DList values) {
