@@ -122,8 +122,8 @@ public class Drawing {
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
     DormeNex.SDS2.Primitives.ByteArray p_ret = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.ByteArray(cPtr, true);
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-    // p_ret is null when cPtr is zero, so this line dereferences it without a null check.
-    if (p_ret.GetBytes() == System.IntPtr.Zero)
+    // p_ret is null when cPtr is zero, and null is returned then, as for a zero buffer pointer.
+    if (p_ret == null || p_ret.GetBytes() == System.IntPtr.Zero)
       return null;
     // The length comes from the native buffer; Marshal.Copy copies exactly that many bytes.
     byte[] ret = new byte[p_ret.GetLength()];

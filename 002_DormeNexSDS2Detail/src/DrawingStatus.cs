@@ -80,7 +80,7 @@ public class DrawingStatus {
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     // A zero day count is returned as null, so an unset date never turns into 1979-12-31.
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -100,7 +100,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -118,7 +118,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -133,7 +133,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -148,7 +148,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -163,7 +163,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -178,7 +178,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -193,7 +193,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 
@@ -211,7 +211,7 @@ public class DrawingStatus {
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
     Primitives.Date res = (cPtr == global::System.IntPtr.Zero) ? null : new Primitives.Date(cPtr, true);
     if (DetailPINVOKE.SWIGPendingException.Pending) throw DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (res.days_since_sds2_epoch == 0) return null;
+    if (res == null || res.days_since_sds2_epoch == 0) return null;
     return new System.DateTime(1979, 12, 31).AddDays(res.days_since_sds2_epoch - 1);
   }
 

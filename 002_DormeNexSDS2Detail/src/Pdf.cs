@@ -60,7 +60,7 @@ public sealed class Pdf {
     throw DetailPINVOKE.SWIGPendingException.Retrieve();
   // A zero data pointer returns null rather than an empty array, so callers must tell "no content"
   // apart from zero bytes.
-  if (((ret).GetBytes()) == IntPtr.Zero) return null;
+  if (ret == null || ((ret).GetBytes()) == IntPtr.Zero) return null;
   byte[] array = new byte[(ret).GetLength()];
   System.Runtime.InteropServices.Marshal.Copy((ret).GetBytes(), array, 0, array.Length);
   return array;

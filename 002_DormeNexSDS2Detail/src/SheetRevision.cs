@@ -88,10 +88,10 @@ public class SheetRevision {
   private System.DateTime? GetRevisionDate() {
     global::System.IntPtr cPtr = SDS2.Detail.DetailPINVOKE.SheetRevision_GetRevisionDate(swigCPtr);
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-	// A zero pointer leaves t_ret null, and the next line reads from it without a check.
+	// A zero pointer leaves t_ret null, and the next line returns null for it.
 	DormeNex.SDS2.Primitives.Date t_ret = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.Date(cPtr, true);
 	if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-	if (t_ret.days_since_sds2_epoch == 0)
+	if (t_ret == null || t_ret.days_since_sds2_epoch == 0)
       return null;
 	DateTime sds2_epoch = new DateTime(1979, 12, 31);
 	return sds2_epoch.AddDays(t_ret.days_since_sds2_epoch - 1);

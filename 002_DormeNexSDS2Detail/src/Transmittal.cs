@@ -161,8 +161,8 @@ public sealed class Transmittal {
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
 	DormeNex.SDS2.Primitives.Date t_ret = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.Date(cPtr, true);
 	if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-	// t_ret is null when cPtr is zero, and this line reads from it without a check.
-	if (t_ret.days_since_sds2_epoch == 0)
+	// t_ret is null when cPtr is zero, and this line returns null for it.
+	if (t_ret == null || t_ret.days_since_sds2_epoch == 0)
       return null;
 	DateTime sds2_epoch = new DateTime(1979, 12, 31);
 	// Day 1 is 1980-01-01: the epoch base 1979-12-31 plus (1 - 1) days. Day 3 gives 1980-01-02.
@@ -194,7 +194,7 @@ public sealed class Transmittal {
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
 	DormeNex.SDS2.Primitives.Date t_ret = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.Date(cPtr, true);
 	if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-	if (t_ret.days_since_sds2_epoch == 0)
+	if (t_ret == null || t_ret.days_since_sds2_epoch == 0)
       return null;
 	DateTime sds2_epoch = new DateTime(1979, 12, 31);
 	return sds2_epoch.AddDays(t_ret.days_since_sds2_epoch - 1);
@@ -219,8 +219,8 @@ public sealed class Transmittal {
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
     DormeNex.SDS2.Primitives.ByteArray p_ret = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.ByteArray(cPtr, true);
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-    // p_ret is dereferenced here even when cPtr was zero; a zero buffer pointer returns null.
-    if (p_ret.GetBytes() == System.IntPtr.Zero)
+    // p_ret is null when cPtr was zero, and null is returned then, as for a zero buffer pointer.
+    if (p_ret == null || p_ret.GetBytes() == System.IntPtr.Zero)
       return null;
     byte[] ret = new byte[p_ret.GetLength()];
     Marshal.Copy(p_ret.GetBytes(), ret, 0, ret.Length);;
@@ -289,7 +289,7 @@ public sealed class Transmittal {
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
     DormeNex.SDS2.Primitives.ByteArray p_ret = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.ByteArray(cPtr, true);
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (p_ret.GetBytes() == System.IntPtr.Zero)
+    if (p_ret == null || p_ret.GetBytes() == System.IntPtr.Zero)
       return null;
     byte[] ret = new byte[p_ret.GetLength()];
     Marshal.Copy(p_ret.GetBytes(), ret, 0, ret.Length);;
@@ -313,7 +313,7 @@ public sealed class Transmittal {
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
     DormeNex.SDS2.Primitives.ByteArray p_ret = (cPtr == global::System.IntPtr.Zero) ? null : new DormeNex.SDS2.Primitives.ByteArray(cPtr, true);
     if (SDS2.Detail.DetailPINVOKE.SWIGPendingException.Pending) throw SDS2.Detail.DetailPINVOKE.SWIGPendingException.Retrieve();
-    if (p_ret.GetBytes() == System.IntPtr.Zero)
+    if (p_ret == null || p_ret.GetBytes() == System.IntPtr.Zero)
       return null;
     byte[] ret = new byte[p_ret.GetLength()];
     Marshal.Copy(p_ret.GetBytes(), ret, 0, ret.Length);;

@@ -67,7 +67,7 @@ public class CustomPropertyMap {
     SDS2.Primitives.Date ret = (cPtr == IntPtr.Zero) ? null : new SDS2.Primitives.Date(cPtr, true);
     if (ModelPINVOKE.SWIGPendingException.Pending) throw ModelPINVOKE.SWIGPendingException.Retrieve();
     // Day 0 stands for "no date", so it maps to null rather than a real day.
-    if(ret.days_since_sds2_epoch == 0) return null;
+    if(ret == null || ret.days_since_sds2_epoch == 0) return null;
     // Day 1 is 1979-12-31, so the offset is days minus one. For example, day 2 becomes 1980-01-01.
     DateTime gregorian_msdos_epoch = new DateTime(1979, 12, 31);
     return gregorian_msdos_epoch.AddDays(ret.days_since_sds2_epoch - 1);

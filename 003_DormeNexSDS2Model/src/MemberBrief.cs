@@ -129,7 +129,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     // A stored day count of 0 means no date is set, so the property reads as null rather than as a
     // date near the epoch.
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     // Day 1 maps to the epoch itself, hence the minus one. For example, a stored 1 gives
     // 1979-12-31 and a stored 2 gives 1980-01-01.
@@ -166,7 +166,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     // A stored 0 means no held date and reads as null. Any other value n reads as the epoch plus n
     // minus 1 days.
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -208,7 +208,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -226,7 +226,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -244,7 +244,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -262,7 +262,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -280,7 +280,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -298,7 +298,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -316,7 +316,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -345,7 +345,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
@@ -363,7 +363,7 @@ public class MemberBrief {
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
     global::DormeNex.SDS2.Primitives.Date ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::DormeNex.SDS2.Primitives.Date(cPtr, true);
     if (global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Pending) throw global::DormeNex.SDS2.Model.ModelPINVOKE.SWIGPendingException.Retrieve();
-    if (ret.days_since_sds2_epoch == 0) return null;
+    if (ret == null || ret.days_since_sds2_epoch == 0) return null;
     DateTime epoch = new DateTime(1979, 12, 31);
     return epoch.AddDays((double) (ret.days_since_sds2_epoch - 1));
   }
