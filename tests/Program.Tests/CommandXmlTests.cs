@@ -1,6 +1,7 @@
 using System.Xml.Linq;
 using FabSuite.FabSuiteAPI;
 using TalbeVia;
+using TalbeVia.Commands;
 using Xunit;
 
 namespace Program.Tests
@@ -43,6 +44,19 @@ namespace Program.Tests
             XElement connect = XDocument.Parse(api.Request.TrimStart('\uFEFF')).Root.Element(ns + "ConnectRemote");
             Assert.Equal("admin", connect.Element(ns + "Username").Value);
             Assert.Equal("secret", connect.Element(ns + "Password").Value);
+        }
+
+        [Fact]
+        public void AnXMLErrorReplyLeavesNoResultAndTheErrorInWhy()
+        {
+            IFabSuiteAPI fsAPI = new RecordingAPI { Reply = "<FabSuiteXMLResponse><XMLError>Busy</XMLError></FabSuiteXMLResponse>" };
+            string why = null;
+
+            Assert.Empty(ProductionControlLoad.GetDict(ref fsAPI, "guid-1", "101", ref why));
+            Assert.Equal("Busy", why);
+            Assert.Null(ProductionControlLoad.Get(ref fsAPI, "guid-1", "101", "1", ref why));
+            Assert.Null(ProductionControlLoadRemaining.Get(ref fsAPI, "guid-1", "101", "", ref why));
+            Assert.Equal("Busy", why);
         }
     }
 }

@@ -43,6 +43,11 @@ namespace Program.Tests
             Assert.Equal("index", outOfRange.ParamName);
             Assert.Throws<NullReferenceException>(() => polygons.AddRange(null));
             Assert.Equal(1, polygons.Count);
+
+            Point2DList points = new Point2DList { new Point2D(1, 2) };
+            Assert.Equal("index", Assert.Throws<ArgumentOutOfRangeException>(() => points[1]).ParamName);
+            Assert.Throws<ArgumentOutOfRangeException>(() => points.RemoveAt(1));
+            Assert.Equal(1, points.Count);
         }
     }
 }

@@ -103,6 +103,8 @@ namespace Program.Tests
 
             Assert.Null(ProductionControlLoad.Get(ref fsAPI, guid, "101", "999", ref why));
             Assert.Equal("ProductionControlLoadID not found!", why);
+            Assert.Null(ProductionControlLoad.Get(ref fsAPI, "not-a-connection", "101", id, ref why));
+            Assert.Equal("ProductionControlLoadID not found!", why);
         }
 
         [Fact]
@@ -111,6 +113,9 @@ namespace Program.Tests
             ConnectAsAdmin();
             var groups = ProductionControlLoad.InputOptions.Get(ref fsAPI, guid, "101", ref why);
             Assert.Equal(new[] { "Jobsite", "Galvanizer" }, groups.Select(g => g.ShippingDestinationGroup.DestinationGroup));
+
+            Assert.Empty(ProductionControlLoad.InputOptions.Get(ref fsAPI, "not-a-connection", "101", ref why));
+            Assert.StartsWith("No open connection", why);
         }
 
         [Fact]
