@@ -263,17 +263,16 @@ namespace TalbeVia.Commands
                     return new List<fsresProductionControlLoadInputOptionsShippingDestinationGroup>();
                 }
 
-                var tempwhys = Response.ProductionControlLoad_InputOptions_Get[0];
-                if (tempwhys != null)
+                var tempoptions = Response.ProductionControlLoad_InputOptions_Get[0];
+                if (tempoptions != null)
                 {
-                    if (!string.IsNullOrEmpty(tempwhys.ErrorMessage))
+                    if (!string.IsNullOrEmpty(tempoptions.ErrorMessage))
                     {
-                        why = tempwhys.ErrorMessage;
+                        why = tempoptions.ErrorMessage;
                         return new List<fsresProductionControlLoadInputOptionsShippingDestinationGroup>();
                     }
-                    var rd = tempwhys;
-                    if (rd.ResultData != null && rd.ResultData.InputOptions != null)
-                        return rd.ResultData.InputOptions.ShippingDestinationGroup;
+                    if (tempoptions.ResultData != null && tempoptions.ResultData.InputOptions != null)
+                        return tempoptions.ResultData.InputOptions.ShippingDestinationGroup;
                 }
 
                 why = "ProductionControlLoad InputOptions not found!";
